@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace WelroNex.ModelDonnees
+{
+    /// <summary>
+    /// Attachment belonging to one Probleme through FkIdProbleme.
+    /// </summary>
+    public class PieceJointeProbleme
+    {
+        [Key]
+        public string IdPieceJointeProbleme { get; set; }
+        public string FkIdProbleme { get; set; }
+        public string NomPiecesjointe { get; set; }
+        public string Piecesjointes { get; set; }
+        public string Producteur { get; set; }
+        public DateTime DateCreation { get; set; }
+        public Int32 IntdicateurSynchronisation { get; set; }
+        public DateTime DateSynchronisation { get; set; }
+        public Int32 IndicateurCrudOperation { get; set; }
+        public DateTime DateCrudOperation { get; set; }
+    }
+}
