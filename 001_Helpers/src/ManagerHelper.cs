@@ -86,7 +86,7 @@ namespace Helpers
         {
             Ouvert,
             Fermer,
-            Arrêt
+            Arrêter
         }
  
 

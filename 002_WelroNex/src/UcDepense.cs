@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WelroNex.Helpers;
 using WelroNex.InterfaceRepositorie;
 using WelroNex.ModelDonnees;
 using Syncfusion.WinForms.DataGrid.Events;

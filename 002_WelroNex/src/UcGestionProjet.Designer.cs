@@ -255,7 +255,7 @@ namespace WelroNex
             // BudgetTextBox
             // 
             this.BudgetTextBox.BeforeTouchSize = new System.Drawing.Size(154, 26);
-            this.BudgetTextBox.Culture = new System.Globalization.CultureInfo("fr-TG");
+            this.BudgetTextBox.Culture = new System.Globalization.CultureInfo("fr-SN");
             this.BudgetTextBox.DecimalValue = new decimal(new int[] {
             0,
             0,

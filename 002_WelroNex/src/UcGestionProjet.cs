@@ -346,7 +346,7 @@ namespace WelroNex
             }
             if (etat.ToString().Equals("Arrêter"))
             {
-                items = projetItems.Where(i => i.IntdicateurEtatMarche == Convert.ToInt32(Helpers.ManagerHelper.EtatProjet.Arreter)).ToList();
+                items = projetItems.Where(i => i.IntdicateurEtatMarche == Convert.ToInt32(Helpers.ManagerHelper.EtatProjet.Arrêter)).ToList();
             }
             // ProjetListView is bound to the filtered list, while projetItems keeps every
             // contract.

@@ -1,4 +1,3 @@
-using WelroNex.DataAccess.LocalDataAccess;
 using WelroNex.InterfaceRepositorie;
 using WelroNex.ModelDonnees;
 using WelroNex.Repository.InterfaceRepositorie;

@@ -374,7 +374,7 @@ namespace WelroNex
             }
             if (id == 2)
             {
-                return "Arrêt";
+                return "Arrêter";
             }
 
             return string.Empty;

@@ -59,7 +59,7 @@ namespace WelroNex
         /// </summary>
         void LoadLiaisonDepense()
         {
-            StringCollection col = new StringCollection() { LiaisonDepense.Nom1.ToString(), LiaisonDepense.Nom2.ToString(), LiaisonDepense.Nom3.ToString() };
+            StringCollection col = new StringCollection() { LiaisonDepense.Marche.ToString(), LiaisonDepense.Soumission.ToString(), LiaisonDepense.Autre.ToString() };
 
             for (int i = 1; i <= FeuilleTempsGridControl.RowCount; i++)
             {
@@ -221,8 +221,8 @@ namespace WelroNex
         }
 
         /// <summary>
-        /// Closing the link dropdown enables or disables the row's project and detail cells. Nom1
-        /// enables them and shows them white; Nom2 and Nom3 disable them and show them orange.
+        /// Closing the link dropdown enables or disables the row's project and detail cells. Marche
+        /// enables them and shows them white; Soumission and Autre disable them and show them orange.
         /// </summary>
         private void FeuilleTempsGridControl_CurrentCellCloseDropDown(object sender, Syncfusion.Windows.Forms.PopupClosedEventArgs e)
         {
@@ -234,7 +234,7 @@ namespace WelroNex
                 currentCell.EndEdit();
                 var valeur = FeuilleTempsGridControl[currentCell.RowIndex, 2].CellValue.ToString();
                 
-                if (LiaisonDepense.Nom3.ToString() == valeur)
+                if (LiaisonDepense.Autre.ToString() == valeur)
                 {
                     FeuilleTempsGridControl[currentCell.RowIndex, 3].Enabled = false;
                     FeuilleTempsGridControl[currentCell.RowIndex, 3].BackColor = System.Drawing.Color.Orange;
@@ -242,7 +242,7 @@ namespace WelroNex
                     FeuilleTempsGridControl[currentCell.RowIndex, 4].Enabled = false;
                     FeuilleTempsGridControl[currentCell.RowIndex, 4].BackColor = System.Drawing.Color.Orange;
                 }
-                if (LiaisonDepense.Nom1.ToString() == valeur)
+                if (LiaisonDepense.Marche.ToString() == valeur)
                 {
                     FeuilleTempsGridControl[currentCell.RowIndex, 3].Enabled = true;
                     FeuilleTempsGridControl[currentCell.RowIndex, 3].BackColor = System.Drawing.Color.White;
@@ -253,7 +253,7 @@ namespace WelroNex
                     // Rebinds the project list so re-enabled cells offer fresh data.
                     LoadMarcheData();
                 }
-                if (LiaisonDepense.Nom2.ToString() == valeur)
+                if (LiaisonDepense.Soumission.ToString() == valeur)
                 {
                     FeuilleTempsGridControl[currentCell.RowIndex, 3].Enabled = false;
                     FeuilleTempsGridControl[currentCell.RowIndex, 3].BackColor = System.Drawing.Color.Orange;

@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("WelroNex.Tests")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+cc1bc92a64a1bb18d07b97c5c2bc8e5b3f3cf870")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+82bee5bbaecc815daea179b643de14c236786280")]
 [assembly: System.Reflection.AssemblyProductAttribute("WelroNex.Tests")]
 [assembly: System.Reflection.AssemblyTitleAttribute("WelroNex.Tests")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
