@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("WelroNex.Tests")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+4b18cd8f6c71c5fd4e59a3a55dacff20a15ad3a9")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+4a86bc8e8b2b8ed0258851537b1b0fcd3403d647")]
 [assembly: System.Reflection.AssemblyProductAttribute("WelroNex.Tests")]
 [assembly: System.Reflection.AssemblyTitleAttribute("WelroNex.Tests")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
