@@ -225,6 +225,8 @@ namespace WelroNex
                 tachItem.Description = DescTacheTxt.Text;
                 tachItem.DateDebutPrevu = ManagerHelper.FormaterDate(DateDebutPrevu.Value);
                 tachItem.DateFinPrevu = ManagerHelper.FormaterDate(DateFinPrevu.Value);
+                tachItem.DateDebutReel = ManagerHelper.FormaterDate(DateDebutReel.Value);
+                tachItem.DateFinReel = ManagerHelper.FormaterDate(DateFinReel.Value);
                 tachItem.Etat = EtatTacheCheckBox.Checked;
                 tachItem.Remarques = RemText.Text;
                 tachItem.Producteur = _itemProfil.FkIdEmploye;
@@ -283,6 +285,11 @@ namespace WelroNex
                 var str = exception.Message;
                 return;
             }
+        }
+
+        private void AnnBtn_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         protected override void Dispose(bool disposing)
@@ -531,6 +538,7 @@ namespace WelroNex
             AnnBtn.Size = new Size(114, 39);
             AnnBtn.TabIndex = 41;
             AnnBtn.Text = "Annuler";
+            AnnBtn.Click += new EventHandler(AnnBtn_Click);
             // 
             // EnrBtn
             // 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
 using WelroNex.ModelDonnees;
@@ -996,6 +997,11 @@ namespace WelroNex
 
         private void SuppTacheBtn_Click(object sender, EventArgs e)
         {
+            if (ucTa.currentTacheUser != null)
+            {
+                Task.Run(() => _tacheUserRepositoriecontext.DeleteTacheUser(ucTa.currentTacheUser)).Wait();
+                ucTa.ActualiserControle();
+            }
         }
 
         private void TacheBtn_Click(object sender, EventArgs e)

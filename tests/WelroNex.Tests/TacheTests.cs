@@ -1,0 +1,154 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Helpers;
+using Syncfusion.WinForms.DataGrid;
+using Syncfusion.WinForms.ListView;
+using WelroNex.DataAccess;
+using WelroNex.ModelDonnees;
+using WelroNex.Repository;
+using Xunit;
+
+namespace WelroNex.Tests
+{
+    /// <summary>
+    /// Issue 6: the tasks view, and adding, modifying and deleting a task, against the stand-in.
+    /// </summary>
+    [Collection("Service")]
+    public class TacheTests
+    {
+        private static readonly Employe Admin = new Employe { IdEmploye = "1" };
+        private static readonly AccesEmploye Profil = new AccesEmploye { IdAccesEmploye = "1", FkIdEmploye = "1", FkIdFunctions = new List<string> { "1;true" } };
+
+        /// <summary>A repository call as the program makes it (off the UI thread, which a form's synchronization context would block).</summary>
+        private static T Service<T>(Func<Task<T>> appel)
+        {
+            return Task.Run(appel).Result;
+        }
+
+        private static T Ctrl<T>(Control parent, string nom) where T : Control
+        {
+            return (T)parent.Controls.Find(nom, true)[0];
+        }
+
+        /// <summary>A new employee with one assignment "Autre" on a new task.</summary>
+        private static TacheUser NouvelleAffectation(string nomTache)
+        {
+            var employe = new Employe { IdEmploye = ManagerHelper.GenereId(), Nom = "Employé " + nomTache };
+            var tache = new Tache { IdTache = ManagerHelper.GenereId(), NomTache = nomTache, FkIdPriorite = "1", FkIdStatut = "1", DateDebutReel = new DateTime(2024, 3, 4) };
+            var affectation = new TacheUser { IdTacheUser = ManagerHelper.GenereId(), FkIdTache = tache.IdTache, FkIdEmploye = employe.IdEmploye, FkIdEmployeResponsable = "1", AutreDescription = "Autre" };
+            Service(() => new EmployesRepositorie().AddEmploye(employe));
+            Service(() => new TacheRepositorie().AddTache(tache));
+            Service(() => new TacheUserRepositorie().AddTacheUser(affectation));
+            return affectation;
+        }
+
+        /// <summary>The task control as TableauBord.TacheBtn_Click makes it, shown, with the employee of the assignment selected.</summary>
+        private static UcTache VueDesTaches(Form hote, TacheUser affectation)
+        {
+            var ucTa = new UcTache(new TacheRepositorie(), new EmployesRepositorie(), new MarcheRepositorie(), new TacheUserRepositorie(),
+                new DetailMarcheRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie());
+            ucTa.Dock = DockStyle.Fill;
+            hote.Controls.Add(ucTa);
+            hote.Show();
+            var employes = Service(() => new EmployesRepositorie().GetAllEmployes());
+            Ctrl<SfListView>(ucTa, "UserListView").SelectedIndex = employes.FindIndex(e => e.IdEmploye == affectation.FkIdEmploye);
+            return ucTa;
+        }
+
+        /// <summary>Checks the items as a click on their check boxes does.</summary>
+        private static void Cocher(SfListView liste, params int[] index)
+        {
+            foreach (int i in index)
+            {
+                liste.CheckedItems.Add(((IList)liste.DataSource)[i]);
+            }
+        }
+
+        [Fact]
+        public void VueDesTaches_MontreLesTachesDeLEmployeChoisi()
+        {
+            TacheUser affectation = NouvelleAffectation("Coffrage");
+            using (var hote = new Form())
+            {
+                UcTache ucTa = VueDesTaches(hote, affectation);
+
+                var lignes = ((IEnumerable<TacheUser>)Ctrl<SfDataGrid>(ucTa, "TacheUserDataGrid").DataSource).ToList();
+                Assert.Equal(new[] { affectation.IdTacheUser }, lignes.Select(t => t.IdTacheUser));
+                Assert.Equal(affectation.IdTacheUser, ucTa.currentTacheUser.IdTacheUser);
+            }
+        }
+
+        [Fact]
+        public void AjouterTache_AffecteLaTacheAuxDeuxEmployesCoches()
+        {
+            var marche = new Marche { IdMarche = ManagerHelper.GenereId(), NumeroMarche = "M-T1" };
+            var ligne = new DetailMarche { IdDetailMarche = ManagerHelper.GenereId(), FkIdMarche = marche.IdMarche, Designation = "Fondations" };
+            var second = new Employe { IdEmploye = ManagerHelper.GenereId(), Nom = "Second" };
+            Service(() => new MarcheRepositorie().AddMarche(marche));
+            Service(() => new DetailMarcheRepositorie().AddDetailMarche(ligne));
+            Service(() => new EmployesRepositorie().AddEmploye(second));
+            var marches = Service(() => new MarcheRepositorie().GetAllMarche());
+            var employes = Service(() => new EmployesRepositorie().GetAllEmployes());
+
+            var form = new FrmTache(new TacheUserRepositorie(), new PieceJointeTacheRepositorie(), new TacheRepositorie(), new MarcheRepositorie(),
+                new DetailMarcheRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new StatutRepositorie(),
+                new EmployesRepositorie(), new PrioriteRepositorie(), Admin, Profil);
+            form.Show();
+            Ctrl<TextBox>(form, "NomTacheTxt").Text = "Ferraillage";
+            Ctrl<ComboBox>(form, "PrioriteCbo").SelectedIndex = 0;
+            Ctrl<ComboBox>(form, "StatutCbo").SelectedIndex = 0;
+            var marcheCbo = Ctrl<ComboBox>(form, "MarchSoumiCbo");
+            marcheCbo.SelectedIndex = marches.FindIndex(m => m.IdMarche == marche.IdMarche);
+            // The user's pick of the marché (SelectionChangeCommitted) fills the detail lines.
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(marcheCbo, new object[] { EventArgs.Empty });
+            Cocher(Ctrl<SfListView>(form, "EmpListView"), 0, employes.FindIndex(e => e.IdEmploye == second.IdEmploye));
+            Cocher(Ctrl<SfListView>(form, "DetailMarcheListView"), 0);
+            Ctrl<Button>(form, "EnrBtn").PerformClick();
+
+            Tache tache = Service(() => new TacheRepositorie().GetAllTaches()).Single(t => t.NomTache == "Ferraillage");
+            var affectations = Service(() => new TacheUserRepositorie().GetAllTacheUser()).Where(t => t.FkIdTache == tache.IdTache).ToList();
+            Assert.Equal(new[] { "1", second.IdEmploye }, affectations.Select(t => t.FkIdEmploye).OrderBy(i => i != "1"));
+            Assert.All(affectations, t => Assert.Equal(new[] { marche.IdMarche, ligne.IdDetailMarche, "1" }, new[] { t.FkIdMarche, t.fkIdDetailMarche, t.FkIdEmployeResponsable }));
+            Assert.NotEqual(affectations[0].IdTacheUser, affectations[1].IdTacheUser);
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void ModifierTache_EnregistreLeNomEtGardeLesDatesReelles()
+        {
+            TacheUser affectation = NouvelleAffectation("Enduit");
+
+            var form = new FrmModifTache(affectation, new TacheUserRepositorie(), new PieceJointeTacheRepositorie(), new TacheRepositorie(),
+                new MarcheRepositorie(), new DetailMarcheRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(),
+                new StatutRepositorie(), new EmployesRepositorie(), new PrioriteRepositorie(), Admin, Profil);
+            form.Show();
+            Ctrl<TextBox>(form, "NomTacheTxt").Text = "Enduit façade";
+            Ctrl<Button>(form, "EnrBtn").PerformClick();
+
+            Tache tache = Service(() => new TacheRepositorie().GetAllTaches()).Single(t => t.IdTache == affectation.FkIdTache);
+            Assert.Equal("Enduit façade", tache.NomTache);
+            Assert.Equal(new DateTime(2024, 3, 4), tache.DateDebutReel.Date);
+        }
+
+        [Fact]
+        public void SupprimerTache_RetireLAffectationChoisie()
+        {
+            TacheUser affectation = NouvelleAffectation("Peinture");
+            using (var hote = new Form())
+            {
+                UcTache ucTa = VueDesTaches(hote, affectation);
+
+                // What TableauBord.SuppTacheBtn_Click does with the selected assignment.
+                Task.Run(() => new TacheUserRepositorie().DeleteTacheUser(ucTa.currentTacheUser)).Wait();
+                ucTa.ActualiserControle();
+
+                Assert.DoesNotContain(Service(() => new TacheUserRepositorie().GetAllTacheUser()), t => t.IdTacheUser == affectation.IdTacheUser);
+            }
+        }
+    }
+}
