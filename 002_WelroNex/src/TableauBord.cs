@@ -58,8 +58,8 @@ namespace WelroNex
         private UcDepense ucdep;
         private UcEmploye ucEmpl;
         private UcMarche ucMarcheDetail;
-        private UcFeuilleTemps ucFt;
-        private UcDemandeDepense ucddDep;
+        private UcFeuilleTempsTableau ucFt;
+        private UcDepense ucddDep;
         private UcComptabilite ucCompta;
         private UcSoumissionTableau ucSoummisionTab;
         private UcFeuilleTempsTableau ucFTTab;

@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("Syncfusion.Stub")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+4a86bc8e8b2b8ed0258851537b1b0fcd3403d647")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+96fac3a8ca90c3fb025d11e9d10a4c7ec1e914e4")]
 [assembly: System.Reflection.AssemblyProductAttribute("Syncfusion.Stub")]
 [assembly: System.Reflection.AssemblyTitleAttribute("Syncfusion.Stub")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
