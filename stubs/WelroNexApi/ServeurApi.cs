@@ -23,12 +23,12 @@ namespace WelroNexApi
         private readonly Dictionary<string, List<JObject>> tables = new Dictionary<string, List<JObject>>(StringComparer.OrdinalIgnoreCase);
         private HttpListener listener;
 
-        public ServeurApi() : this(Path.Combine(Path.GetDirectoryName(new Uri(typeof(ServeurApi).Assembly.CodeBase).LocalPath), "seed.json"))
+        /// <summary>
+        /// Loads seed.json from the program's folder (CodeBase, as test runners may shadow-copy the dll).
+        /// </summary>
+        public ServeurApi()
         {
-        }
-
-        public ServeurApi(string fichierSeed)
-        {
+            string fichierSeed = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ServeurApi).Assembly.CodeBase).LocalPath), "seed.json");
             foreach (JProperty table in ((JObject)Lire(File.ReadAllText(fichierSeed))).Properties())
             {
                 tables[table.Name] = table.Value.Children<JObject>().ToList();
