@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("WelroNex.Tests")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+82bee5bbaecc815daea179b643de14c236786280")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+534b0278f3b698e2bef1986f6e9579e2965cf1e9")]
 [assembly: System.Reflection.AssemblyProductAttribute("WelroNex.Tests")]
 [assembly: System.Reflection.AssemblyTitleAttribute("WelroNex.Tests")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
