@@ -58,6 +58,7 @@ namespace Syncfusion.Windows.Forms.Grid
                 BackgroundColor = SystemColors.Window,
             };
             vue.CellValueChanged += Vue_CellValueChanged;
+            vue.CellEndEdit += (s, e) => MettreAJourCellule(e.RowIndex + 1, e.ColumnIndex + 1);
             vue.CurrentCellDirtyStateChanged += Vue_CurrentCellDirtyStateChanged;
             vue.EditingControlShowing += Vue_EditingControlShowing;
             vue.DataError += (s, e) => { e.ThrowException = false; e.Cancel = false; };
@@ -189,6 +190,8 @@ namespace Syncfusion.Windows.Forms.Grid
             for (int r = 1; r <= rowCount; r++)
                 for (int c = 1; c <= colCount; c++)
                     MettreAJourCellule(r, c);
+            synchro = true;
+            try { vue.CurrentCell = null; } catch (InvalidOperationException) { } finally { synchro = false; }
         }
 
         /// <summary>Shows cell (ligne, colonne) of the model in the inner grid.</summary>
@@ -225,6 +228,7 @@ namespace Syncfusion.Windows.Forms.Grid
                 }
                 if (cellule != ancienne && !enEdition) vue.Rows[ligne - 1].Cells[colonne - 1] = cellule;
                 if (!enEdition) cellule.Value = ValeurAffichee(style, type, cellule);
+                if (type == "MonthCalendar") cellule.ToolTipText = "Date, p. ex. " + DateTime.Today.ToShortDateString();
                 bool entete = type == "Header";
                 cellule.ReadOnly = entete || !style.Enabled;
                 if (entete)
@@ -268,6 +272,7 @@ namespace Syncfusion.Windows.Forms.Grid
             var cellule = vue.Rows[e.RowIndex].Cells[e.ColumnIndex];
             string type = TypeDe(ligne, colonne);
             object valeur = cellule.Value;
+            string avant = Convert.ToString(style.CellValue, CultureInfo.InvariantCulture);
             switch (type)
             {
                 case "CheckBox":
@@ -282,20 +287,19 @@ namespace Syncfusion.Windows.Forms.Grid
                     string texteDate = Convert.ToString(valeur);
                     if (string.IsNullOrWhiteSpace(texteDate)) style.ValeurInterne = string.Empty;
                     else if (DateTime.TryParse(texteDate, out var date)) style.ValeurInterne = date.Date;
-                    MettreAJourCellule(ligne, colonne);
                     break;
                 default:
                     string texte = Convert.ToString(valeur);
                     if (style.CellValueType == typeof(double) && !string.IsNullOrWhiteSpace(texte)
                         && !double.TryParse(texte, NumberStyles.Float, CultureInfo.CurrentCulture, out _))
                     {
-                        MettreAJourCellule(ligne, colonne);
                         return;
                     }
                     style.ValeurInterne = texte;
                     break;
             }
-            CurrentCellAcceptedChanges?.Invoke(this, new CancelEventArgs());
+            if (Convert.ToString(style.CellValue, CultureInfo.InvariantCulture) != avant)
+                CurrentCellAcceptedChanges?.Invoke(this, new CancelEventArgs());
         }
 
         void Vue_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -319,6 +323,8 @@ namespace Syncfusion.Windows.Forms.Grid
         void ListeEditee_DropDownClosed(object sender, EventArgs e)
         {
             CurrentCellCloseDropDown?.Invoke(this, new Syncfusion.Windows.Forms.PopupClosedEventArgs());
+            // The choice made in the list is accepted as the list closes.
+            TerminerEdition();
         }
 
         /// <summary>Ends the current edit, storing its value in the model.</summary>
@@ -333,6 +339,18 @@ namespace Syncfusion.Windows.Forms.Grid
         {
             base.OnFontChanged(e);
             vue.Font = Font;
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            // The inner grid puts its current cell on the first cell when shown; no cell is current until the user picks one.
+            if (Visible && IsHandleCreated && !vue.IsCurrentCellInEditMode)
+                BeginInvoke((MethodInvoker)(() =>
+                {
+                    synchro = true;
+                    try { vue.CurrentCell = null; vue.ClearSelection(); } catch (InvalidOperationException) { } finally { synchro = false; }
+                }));
         }
     }
 
