@@ -210,10 +210,18 @@ namespace Syncfusion.Windows.Forms.Grid
                 {
                     case "ComboBox":
                         var liste = ancienne as DataGridViewComboBoxCell ?? new DataGridViewComboBoxCell { FlatStyle = FlatStyle.Flat };
-                        var choix = style.Choix();
-                        style.ValeursChoix = choix.Value;
                         if (!enEdition)
                         {
+                            // While the list is open, its items and values stay as they were until the edit ends.
+                            var choix = style.Choix();
+                            // A choice made earlier from another list (the lists of a column are rebound together) stays shown.
+                            string valeur = Convert.ToString(style.CellValue);
+                            if (style.TexteChoisi != null && valeur.Length > 0 && !choix.Value.Exists(v => Convert.ToString(v) == valeur))
+                            {
+                                choix.Key.Add(style.TexteChoisi);
+                                choix.Value.Add(style.CellValue);
+                            }
+                            style.ValeursChoix = choix.Value;
                             liste.Items.Clear();
                             foreach (var t in choix.Key) liste.Items.Add(t);
                         }
@@ -282,6 +290,7 @@ namespace Syncfusion.Windows.Forms.Grid
                     var liste = (DataGridViewComboBoxCell)cellule;
                     int i = valeur == null ? -1 : liste.Items.IndexOf(valeur);
                     style.ValeurInterne = i >= 0 && style.ValeursChoix != null && i < style.ValeursChoix.Count ? style.ValeursChoix[i] : (object)Convert.ToString(valeur);
+                    style.TexteChoisi = Convert.ToString(valeur);
                     break;
                 case "MonthCalendar":
                     string texteDate = Convert.ToString(valeur);
@@ -361,6 +370,7 @@ namespace Syncfusion.Windows.Forms.Grid
         internal int Ligne;
         internal int Colonne;
         internal List<object> ValeursChoix;
+        internal string TexteChoisi;
 
         object cellValue;
         string cellType;
@@ -390,7 +400,7 @@ namespace Syncfusion.Windows.Forms.Grid
                     return CheckBoxOptions.IndetermValue;
                 return cellValue ?? string.Empty;
             }
-            set { cellValue = value; Actualiser(); }
+            set { cellValue = value; TexteChoisi = null; Actualiser(); }
         }
 
         internal object ValeurInterne { set { cellValue = value; } }
