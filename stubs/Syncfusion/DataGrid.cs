@@ -179,10 +179,10 @@ namespace Syncfusion.WinForms.DataGrid
             var colonne = Columns[e.ColumnIndex];
             if (colonne is GridCheckBoxColumn)
             {
-                DrawCell?.Invoke(this, new DrawCellEventArgs(new DataRowBase(elements[e.RowIndex], e.RowIndex), colonne, null));
+                DrawCell?.Invoke(this, new DrawCellEventArgs(new DataRowBase(elements[e.RowIndex]), colonne, null));
                 return;
             }
-            var args = new DrawCellEventArgs(new DataRowBase(elements[e.RowIndex], e.RowIndex), colonne, e.Value == null ? string.Empty : e.Value.ToString());
+            var args = new DrawCellEventArgs(new DataRowBase(elements[e.RowIndex]), colonne, e.Value == null ? string.Empty : e.Value.ToString());
             DrawCell?.Invoke(this, args);
             e.Value = args.DisplayText ?? string.Empty;
             e.FormattingApplied = true;
@@ -196,8 +196,7 @@ namespace Syncfusion.WinForms.DataGrid
         void Vue_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || e.RowIndex >= elements.Count) return;
-            GridColumn colonne = e.ColumnIndex >= 0 && e.ColumnIndex < Columns.Count ? Columns[e.ColumnIndex] : null;
-            CellClick?.Invoke(this, new CellClickEventArgs(new DataRowBase(elements[e.RowIndex], e.RowIndex), colonne));
+            CellClick?.Invoke(this, new CellClickEventArgs(new DataRowBase(elements[e.RowIndex])));
         }
 
         void Vue_KeyUp(object sender, KeyEventArgs e)
@@ -311,14 +310,12 @@ namespace Syncfusion.WinForms.DataGrid
     /// <summary>A row of the grid; RowData is its item.</summary>
     public class DataRowBase
     {
-        internal DataRowBase(object rowData, int rowIndex)
+        internal DataRowBase(object rowData)
         {
             RowData = rowData;
-            RowIndex = rowIndex;
         }
 
         public object RowData { get; }
-        public int RowIndex { get; }
     }
 }
 
@@ -345,14 +342,12 @@ namespace Syncfusion.WinForms.DataGrid.Events
 
     public class CellClickEventArgs : EventArgs
     {
-        public CellClickEventArgs(DataRowBase dataRow, GridColumn column)
+        public CellClickEventArgs(DataRowBase dataRow)
         {
             DataRow = dataRow;
-            Column = column;
         }
 
         public DataRowBase DataRow { get; }
-        public GridColumn Column { get; }
     }
 
     public class SelectionChangedEventArgs : EventArgs
