@@ -11,6 +11,13 @@ namespace Syncfusion.Windows.Forms.Tools
 {
     public class ComboBoxAdv : ComboBox, ISupportInitialize
     {
+        // Its own binding context: two combos (or a combo and a list) bound to the same list don't move together,
+        // and the items are there before the combo has a parent.
+        public ComboBoxAdv()
+        {
+            BindingContext = new BindingContext();
+        }
+
         protected override void OnSelectionChangeCommitted(EventArgs e)
         {
             if (SelectedIndex >= 0 && base.Text != GetItemText(SelectedItem)) base.Text = GetItemText(SelectedItem);
