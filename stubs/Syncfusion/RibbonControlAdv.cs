@@ -128,6 +128,7 @@ namespace Syncfusion.Windows.Forms.Tools
     {
         public ToolStripTabItem()
         {
+            AutoToolTip = false;
             Panel = new ToolStripTabPanel();
         }
 
