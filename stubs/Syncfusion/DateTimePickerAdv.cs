@@ -79,6 +79,18 @@ namespace Syncfusion.Windows.Forms.Tools
             set { formatPerso = value; Afficher(); }
         }
 
+        // Like a date picker, the height follows the font: the height of its text box.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, texte == null ? height : texte.PreferredHeight, specified);
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            Height = texte.PreferredHeight;
+        }
+
         public override string Text
         {
             get { return texte.Text; }
