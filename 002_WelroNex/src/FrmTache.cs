@@ -128,80 +128,87 @@ namespace WelroNex
 
         private void EnrBtn_Click(object sender, EventArgs e)
         {
-            var tachItem = new Tache();
-            tachItem.IdTache = ManagerHelper.GenereId();
-            tachItem.FkIdPriorite = ((Priorite)PrioriteCbo.SelectedItem).IdPriorite;
-            tachItem.FkIdStatut = ((Statut)StatutCbo.SelectedItem).IdStatut;
-            tachItem.NomTache = NomTacheTxt.Text;
-            tachItem.Description = DescTacheTxt.Text;
-            tachItem.DateDebutPrevu = ManagerHelper.FormaterDate(DateDebutPrevu.Value);
-            tachItem.DateFinPrevu = ManagerHelper.FormaterDate(DateFinPrevu.Value);
-            tachItem.DateDebutReel = ManagerHelper.FormaterDate(DateDebutReel.Value);
-            tachItem.DateFinReel = ManagerHelper.FormaterDate(DateFinReel.Value);
-            tachItem.Etat = EtatTacheCheckBox.Checked;
-            tachItem.Remarques = RemText.Text;
-            tachItem.Producteur = _itemProfil.FkIdEmploye;
-            tachItem.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            tachItem.IntdicateurSynchronisation = 0;
-            tachItem.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            tachItem.IndicateurCrudOperation = 0;
-            tachItem.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
-
-            var result = Task.Run(() => _tacheRepositoriecontext.AddTache(tachItem));
-            result.Wait();
-            if (result.Result > 0)
+            try
             {
-                // One assignment per checked employee, and per checked line when "Marché" is chosen.
-                foreach (var item in EmpListView.CheckedItems)
-                {
-                    var itemTu = new TacheUser();
-                    itemTu.FkIdTache = tachItem.IdTache;
-                    itemTu.PourcentageExecutionTache = 0;
-                    itemTu.FkIdEmploye = ((Employe)item).IdEmploye;
-                    itemTu.EtatTache = false;
-                    itemTu.FkIdEmployeResponsable = ((Employe)EmplCbo.SelectedItem).IdEmploye;
-                    itemTu.Producteur = _itemProfil.FkIdEmploye;
-                    itemTu.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-                    itemTu.IntdicateurSynchronisation = 0;
-                    itemTu.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                    itemTu.IndicateurCrudOperation = 0;
-                    itemTu.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
+                var tachItem = new Tache();
+                tachItem.IdTache = ManagerHelper.GenereId();
+                tachItem.FkIdPriorite = ((Priorite)PrioriteCbo.SelectedItem).IdPriorite;
+                tachItem.FkIdStatut = ((Statut)StatutCbo.SelectedItem).IdStatut;
+                tachItem.NomTache = NomTacheTxt.Text;
+                tachItem.Description = DescTacheTxt.Text;
+                tachItem.DateDebutPrevu = ManagerHelper.FormaterDate(DateDebutPrevu.Value);
+                tachItem.DateFinPrevu = ManagerHelper.FormaterDate(DateFinPrevu.Value);
+                tachItem.DateDebutReel = ManagerHelper.FormaterDate(DateDebutReel.Value);
+                tachItem.DateFinReel = ManagerHelper.FormaterDate(DateFinReel.Value);
+                tachItem.Etat = EtatTacheCheckBox.Checked;
+                tachItem.Remarques = RemText.Text;
+                tachItem.Producteur = _itemProfil.FkIdEmploye;
+                tachItem.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
+                tachItem.IntdicateurSynchronisation = 0;
+                tachItem.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
+                tachItem.IndicateurCrudOperation = 0;
+                tachItem.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
-                    if (RadioMarcheBtn.Checked == true)
+                var result = Task.Run(() => _tacheRepositoriecontext.AddTache(tachItem));
+                result.Wait();
+                if (result.Result > 0)
+                {
+                    // One assignment per checked employee, and per checked line when "Marché" is chosen.
+                    foreach (var item in EmpListView.CheckedItems)
                     {
-                        foreach (var val in DetailMarcheListView.CheckedItems)
+                        var itemTu = new TacheUser();
+                        itemTu.FkIdTache = tachItem.IdTache;
+                        itemTu.PourcentageExecutionTache = 0;
+                        itemTu.FkIdEmploye = ((Employe)item).IdEmploye;
+                        itemTu.EtatTache = false;
+                        itemTu.FkIdEmployeResponsable = ((Employe)EmplCbo.SelectedItem).IdEmploye;
+                        itemTu.Producteur = _itemProfil.FkIdEmploye;
+                        itemTu.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
+                        itemTu.IntdicateurSynchronisation = 0;
+                        itemTu.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
+                        itemTu.IndicateurCrudOperation = 0;
+                        itemTu.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
+
+                        if (RadioMarcheBtn.Checked == true)
+                        {
+                            foreach (var val in DetailMarcheListView.CheckedItems)
+                            {
+                                itemTu.IdTacheUser = ManagerHelper.GenereId();
+                                itemTu.FkIdMarche = ((DetailMarche)val).FkIdMarche;
+                                itemTu.fkIdDetailMarche = ((DetailMarche)val).IdDetailMarche;
+                                Task.Run(() => _tacheUserRepositoriecontext.AddTacheUser(itemTu)).Wait();
+                            }
+                        }
+
+                        if (AutreRadioBtn.Checked == true)
                         {
                             itemTu.IdTacheUser = ManagerHelper.GenereId();
-                            itemTu.FkIdMarche = ((DetailMarche)val).FkIdMarche;
-                            itemTu.fkIdDetailMarche = ((DetailMarche)val).IdDetailMarche;
+                            itemTu.AutreDescription = AutreDescText.Text;
                             Task.Run(() => _tacheUserRepositoriecontext.AddTacheUser(itemTu)).Wait();
                         }
                     }
 
-                    if (AutreRadioBtn.Checked == true)
+                    foreach (var fichier in PiecesJointes)
                     {
-                        itemTu.IdTacheUser = ManagerHelper.GenereId();
-                        itemTu.AutreDescription = AutreDescText.Text;
-                        Task.Run(() => _tacheUserRepositoriecontext.AddTacheUser(itemTu)).Wait();
+                        var piece = new PieceJointeTache();
+                        piece.IdPieceJointeTache = ManagerHelper.GenereId();
+                        piece.FkIdTache = tachItem.IdTache;
+                        piece.NomPiecesjointe = Path.GetFileName(fichier);
+                        piece.Piecesjointes = ManagerHelper.ConvertToBase64String(fichier);
+                        piece.Producteur = _itemProfil.FkIdEmploye;
+                        piece.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
+                        piece.IntdicateurSynchronisation = 0;
+                        piece.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
+                        piece.IndicateurCrudOperation = 0;
+                        piece.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
+                        Task.Run(() => _pieceJointeTacheRepositoriecontext.AddPieceJointeTache(piece)).Wait();
                     }
+                    Close();
                 }
-
-                foreach (var fichier in PiecesJointes)
-                {
-                    var piece = new PieceJointeTache();
-                    piece.IdPieceJointeTache = ManagerHelper.GenereId();
-                    piece.FkIdTache = tachItem.IdTache;
-                    piece.NomPiecesjointe = Path.GetFileName(fichier);
-                    piece.Piecesjointes = ManagerHelper.ConvertToBase64String(fichier);
-                    piece.Producteur = _itemProfil.FkIdEmploye;
-                    piece.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-                    piece.IntdicateurSynchronisation = 0;
-                    piece.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                    piece.IndicateurCrudOperation = 0;
-                    piece.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
-                    Task.Run(() => _pieceJointeTacheRepositoriecontext.AddPieceJointeTache(piece)).Wait();
-                }
-                Close();
+            }
+            catch (Exception exception)
+            {
+                var str = exception.Message;
             }
         }
 
