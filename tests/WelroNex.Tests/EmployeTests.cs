@@ -100,6 +100,22 @@ namespace WelroNex.Tests
         }
 
         [Fact]
+        public void SupprimerEmploye_GardeLeChefDUnMarche()
+        {
+            Employe employe = NouvelEmploye("Chef");
+            var marche = new Marche { IdMarche = ManagerHelper.GenereId(), NumeroMarche = "M-E0", FkIdEmployes = employe.IdEmploye };
+            Service(() => new MarcheRepositorie().AddMarche(marche));
+            using (var hote = new Form())
+            {
+                UcEmploye ucEmpl = VueDesEmployes(hote, employe);
+
+                ucEmpl.SupprimerEmploye();
+
+                Assert.Contains(Service(() => new EmployesRepositorie().GetAllEmployes()), e => e.IdEmploye == employe.IdEmploye);
+            }
+        }
+
+        [Fact]
         public void AjouterEvaluation_EnregistreLEvaluationDeLEmployeSurLeMarche()
         {
             Employe employe = NouvelEmploye("Maçon");

@@ -119,6 +119,26 @@ namespace WelroNex.Tests
         }
 
         [Fact]
+        public void AjouterTache_Autre_EnregistreLaDescriptionSansMarche()
+        {
+            var form = new FrmTache(new TacheUserRepositorie(), new PieceJointeTacheRepositorie(), new TacheRepositorie(), new MarcheRepositorie(),
+                new DetailMarcheRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new StatutRepositorie(),
+                new EmployesRepositorie(), new PrioriteRepositorie(), Admin, Profil);
+            form.Show();
+            Ctrl<TextBox>(form, "NomTacheTxt").Text = "Nettoyage";
+            Ctrl<ComboBox>(form, "PrioriteCbo").SelectedIndex = 0;
+            Ctrl<ComboBox>(form, "StatutCbo").SelectedIndex = 0;
+            Ctrl<RadioButton>(form, "AutreRadioBtn").Checked = true;
+            Ctrl<TextBox>(form, "AutreDescText").Text = "Chantier B";
+            Cocher(Ctrl<SfListView>(form, "EmpListView"), 0);
+            Ctrl<Button>(form, "EnrBtn").PerformClick();
+
+            Tache tache = Service(() => new TacheRepositorie().GetAllTaches()).Single(t => t.NomTache == "Nettoyage");
+            TacheUser affectation = Service(() => new TacheUserRepositorie().GetAllTacheUser()).Single(t => t.FkIdTache == tache.IdTache);
+            Assert.Equal(new[] { "Chantier B", null, null }, new[] { affectation.AutreDescription, affectation.FkIdMarche, affectation.fkIdDetailMarche });
+        }
+
+        [Fact]
         public void ModifierTache_EnregistreLeNomEtGardeLesDatesReelles()
         {
             TacheUser affectation = NouvelleAffectation("Enduit");
