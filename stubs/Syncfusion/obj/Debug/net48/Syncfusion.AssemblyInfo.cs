@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("Syncfusion.Stub")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+4b18cd8f6c71c5fd4e59a3a55dacff20a15ad3a9")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+d6b4e25c0c9485a730c95f6c7dc0b1f49c62bada")]
 [assembly: System.Reflection.AssemblyProductAttribute("Syncfusion.Stub")]
 [assembly: System.Reflection.AssemblyTitleAttribute("Syncfusion.Stub")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
