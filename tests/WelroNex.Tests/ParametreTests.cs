@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Helpers;
 using Syncfusion.WinForms.ListView;
+using WelroNex.DataAccess;
 using WelroNex.ModelDonnees;
 using Xunit;
 
