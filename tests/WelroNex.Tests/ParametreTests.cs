@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Helpers;
 using Syncfusion.WinForms.ListView;
@@ -17,6 +19,13 @@ namespace WelroNex.Tests
     {
         private static readonly AccesEmploye profil = new AccesEmploye { IdAccesEmploye = "p9", FkIdEmploye = "1", FkIdFunctions = new List<string> { "1;true" } };
 
+        // As the screens do (Task.Run(...).Wait()): a shown form gives the test thread a WinForms
+        // synchronization context, and .Result on the repository's own task would wait on it forever.
+        private static T Lire<T>(Func<Task<T>> appel)
+        {
+            return Task.Run(appel).Result;
+        }
+
         private static T Trouver<T>(Control parent, string nom) where T : Control
         {
             return (T)parent.Controls.Find(nom, true)[0];
@@ -27,7 +36,7 @@ namespace WelroNex.Tests
         {
             var typeMarcheRepo = new TypeMarcheRepositorie();
             var type = new TypeMarche { IdTypeMarche = ManagerHelper.GenereId(), Description = "Forfait" };
-            typeMarcheRepo.AddTypeMarche(type).Wait();
+            Lire(() => typeMarcheRepo.AddTypeMarche(type));
 
             using (var form = new Form())
             {
@@ -41,7 +50,7 @@ namespace WelroNex.Tests
                 Trouver<Button>(uc, "ActualiserTypeProjetBtn").PerformClick();
             }
 
-            TypeMarche lu = typeMarcheRepo.GetAllTypeMarche().Result.Single(t => t.IdTypeMarche == type.IdTypeMarche);
+            TypeMarche lu = Lire(() => typeMarcheRepo.GetAllTypeMarche()).Single(t => t.IdTypeMarche == type.IdTypeMarche);
             Assert.Equal(new[] { "Clé en main", "1" }, new[] { lu.Description, lu.Producteur });
         }
 
@@ -49,17 +58,17 @@ namespace WelroNex.Tests
         public void FrmAccesEmploye_AjoutPuisModification_LeLoginLitLeCodeDeLaFonction()
         {
             var employe = new Employe { IdEmploye = ManagerHelper.GenereId(), Nom = "Durand" };
-            new EmployesRepositorie().AddEmploye(employe).Wait();
+            Lire(() => new EmployesRepositorie().AddEmploye(employe));
             var accesRepo = new AccesEmployeRepositorie();
-            List<Listefunction> fonctions = new ListefunctionRepositorie().GetAllFunctions().Result;
-            List<Employe> employes = new EmployesRepositorie().GetAllEmployes().Result;
+            List<Listefunction> fonctions = Lire(() => new ListefunctionRepositorie().GetAllFunctions());
+            List<Employe> employes = Lire(() => new EmployesRepositorie().GetAllEmployes());
 
             EnregistrerAcces(new FrmAccesEmploye(accesRepo, fonctions, employes, employe), "5");
-            Assert.Equal(new List<string> { "5;true" }, accesRepo.GetEmployesAccess(employe).Result.FkIdFunctions);
+            Assert.Equal(new List<string> { "5;true" }, Lire(() => accesRepo.GetEmployesAccess(employe)).FkIdFunctions);
 
-            AccesEmploye acces = accesRepo.GetAllEmployesAccess().Result.Single(a => a.FkIdEmploye == employe.IdEmploye);
+            AccesEmploye acces = Lire(() => accesRepo.GetAllEmployesAccess()).Single(a => a.FkIdEmploye == employe.IdEmploye);
             EnregistrerAcces(new FrmAccesEmploye(accesRepo, fonctions, employes, employe, acces, "Modification"), "8");
-            Assert.Equal(new List<string> { "8;true" }, accesRepo.GetEmployesAccess(employe).Result.FkIdFunctions);
+            Assert.Equal(new List<string> { "8;true" }, Lire(() => accesRepo.GetEmployesAccess(employe)).FkIdFunctions);
         }
 
         private static void EnregistrerAcces(FrmAccesEmploye form, string codeFonction)
@@ -89,12 +98,12 @@ namespace WelroNex.Tests
             Ajouter(new FrmTypeEntreprise(typesEntreprise, profil), "Bureau d'études");
             Ajouter(new FrmTypeMarche(typesMarche, profil), "Régie");
 
-            Assert.Contains(priorites.GetAllPriorites().Result, i => i.Description == "Urgente" && i.Producteur == "1");
-            Assert.Contains(statuts.GetAllStatuts().Result, i => i.Description == "Suspendu" && i.Producteur == "1");
-            Assert.Contains(postes.GetAllCategorieDepense().Result, i => i.Description == "Location" && i.Producteur == "1");
-            Assert.Contains(categories.GetAllCategorieProjets().Result, i => i.Description == "Rénovation" && i.Producteur == "1");
-            Assert.Contains(typesEntreprise.GetAllTypeEntreprise().Result, i => i.Description == "Bureau d'études" && i.Producteur == "1");
-            Assert.Contains(typesMarche.GetAllTypeMarche().Result, i => i.Description == "Régie" && i.Producteur == "1");
+            Assert.Contains(Lire(() => priorites.GetAllPriorites()), i => i.Description == "Urgente" && i.Producteur == "1");
+            Assert.Contains(Lire(() => statuts.GetAllStatuts()), i => i.Description == "Suspendu" && i.Producteur == "1");
+            Assert.Contains(Lire(() => postes.GetAllCategorieDepense()), i => i.Description == "Location" && i.Producteur == "1");
+            Assert.Contains(Lire(() => categories.GetAllCategorieProjets()), i => i.Description == "Rénovation" && i.Producteur == "1");
+            Assert.Contains(Lire(() => typesEntreprise.GetAllTypeEntreprise()), i => i.Description == "Bureau d'études" && i.Producteur == "1");
+            Assert.Contains(Lire(() => typesMarche.GetAllTypeMarche()), i => i.Description == "Régie" && i.Producteur == "1");
         }
 
         private static void Ajouter(Form form, string description)
