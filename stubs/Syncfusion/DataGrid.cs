@@ -116,7 +116,8 @@ namespace Syncfusion.WinForms.DataGrid
         /// <summary>Puts the inner grid's highlight on our selected row (the inner grid moves it on its own).</summary>
         void AfficherSelection()
         {
-            if (synchro) return;
+            // Mono's grid changes its selection while it is disposed: nothing to show then.
+            if (synchro || vue.Disposing || vue.IsDisposed) return;
             synchro = true;
             try
             {
