@@ -249,6 +249,7 @@ namespace WelroNex
 
         private void SupprimerPiecesBtn_Click(object sender, EventArgs e)
         {
+            Task.Run(() => { return _DepPiecesJointesContext.DeletePiecesJointes(_depPieceItems.Where(i => i.FkIdDepense == _viewDep.IdDepense).ToList()); }).Wait();
         }
         #endregion Fonction de modification des données
     }

@@ -359,6 +359,8 @@ namespace WelroNex
             this.AllUserDepenseDataGrid.TabIndex = 3;
             this.AllUserDepenseDataGrid.Text = "sfDataGrid1";
             this.AllUserDepenseDataGrid.ThemeName = "Office2016DarkGray";
+            this.AllUserDepenseDataGrid.DrawCell += new Syncfusion.WinForms.DataGrid.Events.DrawCellEventHandler(this.AllUserDepenseDataGrid_DrawCell);
+            this.AllUserDepenseDataGrid.SelectionChanged += new Syncfusion.WinForms.DataGrid.Events.SelectionChangedEventHandler(this.AllUserDepenseDataGrid_SelectionChanged);
             // 
             // UcComptabilite
             // 
