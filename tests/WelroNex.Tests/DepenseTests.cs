@@ -1,0 +1,241 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Helpers;
+using WelroNex.DataAccess;
+using Syncfusion.WinForms.DataGrid;
+using Syncfusion.WinForms.ListView;
+using WelroNex.ModelDonnees;
+using Xunit;
+
+namespace WelroNex.Tests
+{
+    /// <summary>
+    /// Expenses, spending requests and accounting, through the screens TableauBord opens, against the stand-in.
+    /// Each test works on a marché of its own.
+    /// </summary>
+    [Collection("Service")]
+    public class DepenseTests
+    {
+        static readonly AccesEmploye Profil = new AccesEmploye { IdAccesEmploye = "1", FkIdEmploye = "1", FkIdFunctions = new List<string> { "1;true" } };
+
+        static T Ctl<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
+
+        /// <summary>The user picks item index (SelectionChangeCommitted comes only from a user's pick).</summary>
+        static void Choisir(ComboBox cbo, int index)
+        {
+            cbo.SelectedIndex = index;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cbo, new object[] { EventArgs.Empty });
+        }
+
+        static Marche NouveauMarche()
+        {
+            var marche = new Marche { IdMarche = ManagerHelper.GenereId(), NumeroMarche = "DEP-" + Guid.NewGuid().ToString("N").Substring(0, 6) };
+            new MarcheRepositorie().AddMarche(marche).Wait();
+            new DetailMarcheRepositorie().AddDetailMarche(new DetailMarche { IdDetailMarche = ManagerHelper.GenereId(), FkIdMarche = marche.IdMarche, Designation = "Terrassement" }).Wait();
+            return marche;
+        }
+
+        static string NouvelleImage()
+        {
+            string fichier = Path.Combine(Path.GetTempPath(), "facture" + Guid.NewGuid().ToString("N") + ".png");
+            using (var image = new Bitmap(8, 8)) image.Save(fichier, ImageFormat.Png);
+            return fichier;
+        }
+
+        static List<Depense> Depenses(Marche marche) => new DepenseRepositorie().GetAllDepenses().Result.Where(d => d.FkIdMarche == marche.IdMarche).ToList();
+
+        static List<DepensePiecesjointe> Pieces(Depense depense) => new DepensePiecesjointeRepositorie().GetAllDepensePieces().Result.Where(p => p.FkIdDepense == depense.IdDepense).ToList();
+
+        /// <summary>"Dépense" as TableauBord opens it: an expense done on the marché's first line, with one attachment.</summary>
+        static Depense AjouterDepense(Marche marche, string montant, string fichier)
+        {
+            var frm = new FrmDepense(new MarcheRepositorie(), new DetailMarcheRepositorie(), new CategorieDepenseRepositorie(), new DepenseRepositorie(),
+                new DepensePiecesjointeRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new EmployesRepositorie(), Profil);
+            frm.Show();
+            Choisir(Ctl<ComboBox>(frm, "LierMarcheCbo"), 0);
+            var projet = Ctl<ComboBox>(frm, "ProjetCbo");
+            Choisir(projet, projet.FindStringExact(marche.NumeroMarche));
+            Choisir(Ctl<ComboBox>(frm, "DetailMarcheCbo"), 0);
+            Ctl<ComboBox>(frm, "CatDepCbo").SelectedIndex = 0;
+            Ctl<ComboBox>(frm, "EmployeCbo").SelectedValue = "1";
+            Ctl<TextBox>(frm, "MontantDepTextBox").Text = montant;
+            typeof(FrmDepense).GetField("PiecesJointes", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, new List<string> { fichier });
+            Ctl<Button>(frm, "EnrBtn").PerformClick();
+            Assert.True(frm.IsDisposed);
+            return Depenses(marche).Single(d => d.Montant == Convert.ToDouble(montant));
+        }
+
+        /// <summary>The Dépenses tab as TableauBord shows it, on the marché picked in its list.</summary>
+        static UcDepense VueDepenses(Form hote, Marche marche)
+        {
+            var uc = new UcDepense(new MarcheRepositorie(), new DetailMarcheRepositorie(), new DepenseRepositorie(), new DepensePiecesjointeRepositorie(),
+                new CategorieDepenseRepositorie(), new EmployesRepositorie()) { Dock = DockStyle.Fill };
+            hote.Controls.Add(uc);
+            hote.Show();
+            Ctl<SfListView>(uc, "ProjetListView").SelectedIndex = uc.projetItems.FindIndex(m => m.IdMarche == marche.IdMarche);
+            return uc;
+        }
+
+        /// <summary>"Modifier" of the Dépenses tab (ModifDepBtn_Click).</summary>
+        static FrmModifDepense ModifierDepuis(UcDepense ucdep)
+        {
+            var form = new FrmModifDepense(new DepenseRepositorie(), new DepensePiecesjointeRepositorie(), ucdep.currentDepenseView, ucdep.projetItems, ucdep.DetailMarchesItems,
+                ucdep.catDepItems, ucdep.depPieceItems, ucdep.projetItems, ucdep.DetailMarchesItems, ucdep.employeItems, Profil);
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void Depense_EstEnregistreeAvecSaPieceJointe()
+        {
+            var marche = NouveauMarche();
+            string fichier = NouvelleImage();
+
+            var depense = AjouterDepense(marche, "125", fichier);
+
+            Assert.True(depense.Effectuer);
+            Assert.Equal("Marche", depense.LierMarche);
+            Assert.Equal(new DetailMarcheRepositorie().GetAllDetailMarches().Result.Single(d => d.FkIdMarche == marche.IdMarche).IdDetailMarche, depense.FkIdDetailMarche);
+            Assert.Equal("1", depense.FkIdEmployes);
+            var piece = Pieces(depense).Single();
+            Assert.Equal(Path.GetFileName(fichier), piece.NomPiecesjointe);
+            Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(fichier)), piece.Piecesjointes);
+        }
+
+        [Fact]
+        public void VueDepenses_MontreLaDepenseEtOuvreSaPieceJointe()
+        {
+            var marche = NouveauMarche();
+            var depense = AjouterDepense(marche, "80", NouvelleImage());
+            using (var hote = new Form())
+            {
+                var uc = VueDepenses(hote, marche);
+                Assert.Equal(depense.IdDepense, uc.currentDepenseView.IdDepense);
+
+                var liste = Ctl<SfListView>(uc, "PiecesJointesLIsteView");
+                liste.SelectedIndex = 0;
+                Form vu = null;
+                var minuterie = new Timer { Interval = 200 };
+                minuterie.Tick += (s, e) => { vu = Application.OpenForms.OfType<FrmPhoto>().FirstOrDefault(); if (vu != null) { minuterie.Stop(); vu.Close(); } };
+                minuterie.Start();
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { EventArgs.Empty });
+                Assert.IsType<FrmPhoto>(vu);
+            }
+        }
+
+        [Fact]
+        public void ModifierDepense_GardeSesPiecesJointes()
+        {
+            var marche = NouveauMarche();
+            var depense = AjouterDepense(marche, "60", NouvelleImage());
+            using (var hote = new Form())
+            {
+                var form = ModifierDepuis(VueDepenses(hote, marche));
+                Ctl<TextBox>(form, "MontantDepTextBox").Text = "75";
+                Ctl<Button>(form, "EnrBtn").PerformClick();
+            }
+
+            var modifiee = Depenses(marche).Single();
+            Assert.Equal(75, modifiee.Montant);
+            Assert.True(modifiee.Effectuer);
+            Assert.Single(Pieces(depense));
+        }
+
+        [Fact]
+        public void ModifierDepense_SupprimeSesPiecesJointes()
+        {
+            var marche = NouveauMarche();
+            var depense = AjouterDepense(marche, "40", NouvelleImage());
+            using (var hote = new Form())
+            {
+                var form = ModifierDepuis(VueDepenses(hote, marche));
+                Ctl<Button>(form, "SupprimerPiecesBtn").PerformClick();
+                form.Close();
+            }
+
+            Assert.Empty(Pieces(depense));
+        }
+
+        [Fact]
+        public void SupprimerDepense_EnleveLaDepenseEtSesPiecesJointes()
+        {
+            var marche = NouveauMarche();
+            var depense = AjouterDepense(marche, "30", NouvelleImage());
+            using (var hote = new Form())
+            {
+                VueDepenses(hote, marche).SupprimerDepense();
+            }
+
+            Assert.Empty(Depenses(marche));
+            Assert.Empty(Pieces(depense));
+        }
+
+        [Fact]
+        public void DemandeDepense_PuisSonApprobation()
+        {
+            var marche = NouveauMarche();
+            var frm = new FrmDemandeDepense(new DepenseRepositorie(), new CategorieDepenseRepositorie(), new MarcheRepositorie(), new DetailMarcheRepositorie(),
+                new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new EmployesRepositorie(), new ListefunctionRepositorie(), Profil);
+            frm.Show();
+            Choisir(Ctl<ComboBox>(frm, "LierMarcheCbo"), 0);
+            var projet = Ctl<ComboBox>(frm, "ProjetCbo");
+            Choisir(projet, projet.FindStringExact(marche.NumeroMarche));
+            Ctl<ComboBox>(frm, "CatDepCbo").SelectedIndex = 0;
+            Ctl<ComboBox>(frm, "EmployeCbo").SelectedValue = "1";
+            Ctl<TextBox>(frm, "MontantDepTextBox").Text = "500";
+            Ctl<Button>(frm, "EnrBtn").PerformClick();
+
+            var demande = Depenses(marche).Single();
+            Assert.True(demande.DemandeDepense);
+            Assert.Equal("1", demande.DemandeurDepense);
+            Assert.Equal(DateTime.Today, demande.DateDemandeDepense.Date);
+            Assert.False(demande.Accepter || demande.Effectuer);
+
+            using (var hote = new Form())
+            {
+                var uc = VueDepenses(hote, marche);
+                Ctl<RadioButton>(uc, "DemandeDepRadioBtn").Checked = true;
+                var form = ModifierDepuis(uc);
+                Ctl<CheckBox>(form, "AccepterCheckBox").Checked = true;
+                Ctl<Button>(form, "EnrBtn").PerformClick();
+            }
+
+            var approuvee = Depenses(marche).Single();
+            Assert.True(approuvee.Accepter && approuvee.DemandeDepense);
+        }
+
+        [Fact]
+        public void Comptabilite_ModifierEditeLaLigneChoisie()
+        {
+            var marche = NouveauMarche();
+            AjouterDepense(marche, "10", NouvelleImage());
+            var choisie = AjouterDepense(marche, "20", NouvelleImage());
+            using (var hote = new Form())
+            {
+                var uc = new UcComptabilite(new MarcheRepositorie(), new DetailMarcheRepositorie(), new DepenseRepositorie(), new DepensePiecesjointeRepositorie(),
+                    new CategorieDepenseRepositorie(), new EmployesRepositorie()) { Dock = DockStyle.Fill };
+                hote.Controls.Add(uc);
+                hote.Show();
+                var grille = Ctl<SfDataGrid>(uc, "AllUserDepenseDataGrid");
+                grille.SelectedIndex = ((List<Depense>)grille.DataSource).FindIndex(d => d.IdDepense == choisie.IdDepense);
+
+                // ModifierComptaBtn_Click
+                var form = new FrmModifDepense(new DepenseRepositorie(), new DepensePiecesjointeRepositorie(), uc.currentDepenseView, uc.projetItems, uc.DetailMarchesItems,
+                    uc.catDepItems, uc.depPieceItems, uc.projetItems, uc.DetailMarchesItems, uc.employItems, Profil);
+                form.Show();
+                Ctl<TextBox>(form, "RemarqueText").Text = "vue en comptabilité";
+                Ctl<Button>(form, "EnrBtn").PerformClick();
+            }
+
+            var depenses = Depenses(marche);
+            Assert.Equal("vue en comptabilité", depenses.Single(d => d.IdDepense == choisie.IdDepense).Remarques);
+            Assert.Equal("", depenses.Single(d => d.IdDepense != choisie.IdDepense).Remarques);
+        }
+    }
+}
