@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Helpers;
 using WelroNex.DataAccess;
@@ -17,7 +18,8 @@ namespace WelroNex.Tests
 {
     /// <summary>
     /// Expenses, spending requests and accounting, through the screens TableauBord opens, against the stand-in.
-    /// Each test works on a marché of its own.
+    /// Each test works on a marché of its own. The host forms are hidden, not disposed: disposing an SfDataGrid
+    /// that has a selected row throws in the Syncfusion stand-in (DataGridView.CurrentCell during Rows.Clear).
     /// </summary>
     [Collection("Service")]
     public class DepenseTests
@@ -25,6 +27,9 @@ namespace WelroNex.Tests
         static readonly AccesEmploye Profil = new AccesEmploye { IdAccesEmploye = "1", FkIdEmploye = "1", FkIdFunctions = new List<string> { "1;true" } };
 
         static T Ctl<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
+
+        // Repository calls go through Task.Run, as in the program: once a form exists, this thread has a
+        // WinForms synchronization context and a bare .Result would wait on itself.
 
         /// <summary>The user picks item index (SelectionChangeCommitted comes only from a user's pick).</summary>
         static void Choisir(ComboBox cbo, int index)
@@ -36,8 +41,8 @@ namespace WelroNex.Tests
         static Marche NouveauMarche()
         {
             var marche = new Marche { IdMarche = ManagerHelper.GenereId(), NumeroMarche = "DEP-" + Guid.NewGuid().ToString("N").Substring(0, 6) };
-            new MarcheRepositorie().AddMarche(marche).Wait();
-            new DetailMarcheRepositorie().AddDetailMarche(new DetailMarche { IdDetailMarche = ManagerHelper.GenereId(), FkIdMarche = marche.IdMarche, Designation = "Terrassement" }).Wait();
+            Task.Run(() => new MarcheRepositorie().AddMarche(marche)).Wait();
+            Task.Run(() => new DetailMarcheRepositorie().AddDetailMarche(new DetailMarche { IdDetailMarche = ManagerHelper.GenereId(), FkIdMarche = marche.IdMarche, Designation = "Terrassement" })).Wait();
             return marche;
         }
 
@@ -48,9 +53,9 @@ namespace WelroNex.Tests
             return fichier;
         }
 
-        static List<Depense> Depenses(Marche marche) => new DepenseRepositorie().GetAllDepenses().Result.Where(d => d.FkIdMarche == marche.IdMarche).ToList();
+        static List<Depense> Depenses(Marche marche) => Task.Run(() => new DepenseRepositorie().GetAllDepenses()).Result.Where(d => d.FkIdMarche == marche.IdMarche).ToList();
 
-        static List<DepensePiecesjointe> Pieces(Depense depense) => new DepensePiecesjointeRepositorie().GetAllDepensePieces().Result.Where(p => p.FkIdDepense == depense.IdDepense).ToList();
+        static List<DepensePiecesjointe> Pieces(Depense depense) => Task.Run(() => new DepensePiecesjointeRepositorie().GetAllDepensePieces()).Result.Where(p => p.FkIdDepense == depense.IdDepense).ToList();
 
         /// <summary>"Dépense" as TableauBord opens it: an expense done on the marché's first line, with one attachment.</summary>
         static Depense AjouterDepense(Marche marche, string montant, string fichier)
@@ -101,7 +106,7 @@ namespace WelroNex.Tests
 
             Assert.True(depense.Effectuer);
             Assert.Equal("Marche", depense.LierMarche);
-            Assert.Equal(new DetailMarcheRepositorie().GetAllDetailMarches().Result.Single(d => d.FkIdMarche == marche.IdMarche).IdDetailMarche, depense.FkIdDetailMarche);
+            Assert.Equal(Task.Run(() => new DetailMarcheRepositorie().GetAllDetailMarches()).Result.Single(d => d.FkIdMarche == marche.IdMarche).IdDetailMarche, depense.FkIdDetailMarche);
             Assert.Equal("1", depense.FkIdEmployes);
             var piece = Pieces(depense).Single();
             Assert.Equal(Path.GetFileName(fichier), piece.NomPiecesjointe);
@@ -113,20 +118,19 @@ namespace WelroNex.Tests
         {
             var marche = NouveauMarche();
             var depense = AjouterDepense(marche, "80", NouvelleImage());
-            using (var hote = new Form())
-            {
-                var uc = VueDepenses(hote, marche);
-                Assert.Equal(depense.IdDepense, uc.currentDepenseView.IdDepense);
+            var hote = new Form();
+            var uc = VueDepenses(hote, marche);
+            Assert.Equal(depense.IdDepense, uc.currentDepenseView.IdDepense);
 
-                var liste = Ctl<SfListView>(uc, "PiecesJointesLIsteView");
-                liste.SelectedIndex = 0;
-                Form vu = null;
-                var minuterie = new Timer { Interval = 200 };
-                minuterie.Tick += (s, e) => { vu = Application.OpenForms.OfType<FrmPhoto>().FirstOrDefault(); if (vu != null) { minuterie.Stop(); vu.Close(); } };
-                minuterie.Start();
-                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { EventArgs.Empty });
-                Assert.IsType<FrmPhoto>(vu);
-            }
+            var liste = Ctl<SfListView>(uc, "PiecesJointesLIsteView");
+            liste.SelectedIndex = 0;
+            Form vu = null;
+            var minuterie = new Timer { Interval = 200 };
+            minuterie.Tick += (s, e) => { vu = Application.OpenForms.OfType<FrmPhoto>().FirstOrDefault(); if (vu != null) { minuterie.Stop(); vu.Close(); } };
+            minuterie.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { EventArgs.Empty });
+            Assert.IsType<FrmPhoto>(vu);
+            hote.Hide();
         }
 
         [Fact]
@@ -134,12 +138,11 @@ namespace WelroNex.Tests
         {
             var marche = NouveauMarche();
             var depense = AjouterDepense(marche, "60", NouvelleImage());
-            using (var hote = new Form())
-            {
-                var form = ModifierDepuis(VueDepenses(hote, marche));
-                Ctl<TextBox>(form, "MontantDepTextBox").Text = "75";
-                Ctl<Button>(form, "EnrBtn").PerformClick();
-            }
+            var hote = new Form();
+            var form = ModifierDepuis(VueDepenses(hote, marche));
+            Ctl<TextBox>(form, "MontantDepTextBox").Text = "75";
+            Ctl<Button>(form, "EnrBtn").PerformClick();
+            hote.Hide();
 
             var modifiee = Depenses(marche).Single();
             Assert.Equal(75, modifiee.Montant);
@@ -152,12 +155,11 @@ namespace WelroNex.Tests
         {
             var marche = NouveauMarche();
             var depense = AjouterDepense(marche, "40", NouvelleImage());
-            using (var hote = new Form())
-            {
-                var form = ModifierDepuis(VueDepenses(hote, marche));
-                Ctl<Button>(form, "SupprimerPiecesBtn").PerformClick();
-                form.Close();
-            }
+            var hote = new Form();
+            var form = ModifierDepuis(VueDepenses(hote, marche));
+            Ctl<Button>(form, "SupprimerPiecesBtn").PerformClick();
+            form.Close();
+            hote.Hide();
 
             Assert.Empty(Pieces(depense));
         }
@@ -167,10 +169,9 @@ namespace WelroNex.Tests
         {
             var marche = NouveauMarche();
             var depense = AjouterDepense(marche, "30", NouvelleImage());
-            using (var hote = new Form())
-            {
-                VueDepenses(hote, marche).SupprimerDepense();
-            }
+            var hote = new Form();
+            VueDepenses(hote, marche).SupprimerDepense();
+            hote.Hide();
 
             Assert.Empty(Depenses(marche));
             Assert.Empty(Pieces(depense));
@@ -197,14 +198,13 @@ namespace WelroNex.Tests
             Assert.Equal(DateTime.Today, demande.DateDemandeDepense.Date);
             Assert.False(demande.Accepter || demande.Effectuer);
 
-            using (var hote = new Form())
-            {
-                var uc = VueDepenses(hote, marche);
-                Ctl<RadioButton>(uc, "DemandeDepRadioBtn").Checked = true;
-                var form = ModifierDepuis(uc);
-                Ctl<CheckBox>(form, "AccepterCheckBox").Checked = true;
-                Ctl<Button>(form, "EnrBtn").PerformClick();
-            }
+            var hote = new Form();
+            var uc = VueDepenses(hote, marche);
+            Ctl<RadioButton>(uc, "DemandeDepRadioBtn").Checked = true;
+            var form = ModifierDepuis(uc);
+            Ctl<CheckBox>(form, "AccepterCheckBox").Checked = true;
+            Ctl<Button>(form, "EnrBtn").PerformClick();
+            hote.Hide();
 
             var approuvee = Depenses(marche).Single();
             Assert.True(approuvee.Accepter && approuvee.DemandeDepense);
@@ -216,22 +216,21 @@ namespace WelroNex.Tests
             var marche = NouveauMarche();
             AjouterDepense(marche, "10", NouvelleImage());
             var choisie = AjouterDepense(marche, "20", NouvelleImage());
-            using (var hote = new Form())
-            {
-                var uc = new UcComptabilite(new MarcheRepositorie(), new DetailMarcheRepositorie(), new DepenseRepositorie(), new DepensePiecesjointeRepositorie(),
-                    new CategorieDepenseRepositorie(), new EmployesRepositorie()) { Dock = DockStyle.Fill };
-                hote.Controls.Add(uc);
-                hote.Show();
-                var grille = Ctl<SfDataGrid>(uc, "AllUserDepenseDataGrid");
-                grille.SelectedIndex = ((List<Depense>)grille.DataSource).FindIndex(d => d.IdDepense == choisie.IdDepense);
+            var hote = new Form();
+            var uc = new UcComptabilite(new MarcheRepositorie(), new DetailMarcheRepositorie(), new DepenseRepositorie(), new DepensePiecesjointeRepositorie(),
+                new CategorieDepenseRepositorie(), new EmployesRepositorie()) { Dock = DockStyle.Fill };
+            hote.Controls.Add(uc);
+            hote.Show();
+            var grille = Ctl<SfDataGrid>(uc, "AllUserDepenseDataGrid");
+            grille.SelectedIndex = ((List<Depense>)grille.DataSource).FindIndex(d => d.IdDepense == choisie.IdDepense);
 
-                // ModifierComptaBtn_Click
-                var form = new FrmModifDepense(new DepenseRepositorie(), new DepensePiecesjointeRepositorie(), uc.currentDepenseView, uc.projetItems, uc.DetailMarchesItems,
-                    uc.catDepItems, uc.depPieceItems, uc.projetItems, uc.DetailMarchesItems, uc.employItems, Profil);
-                form.Show();
-                Ctl<TextBox>(form, "RemarqueText").Text = "vue en comptabilité";
-                Ctl<Button>(form, "EnrBtn").PerformClick();
-            }
+            // ModifierComptaBtn_Click
+            var form = new FrmModifDepense(new DepenseRepositorie(), new DepensePiecesjointeRepositorie(), uc.currentDepenseView, uc.projetItems, uc.DetailMarchesItems,
+                uc.catDepItems, uc.depPieceItems, uc.projetItems, uc.DetailMarchesItems, uc.employItems, Profil);
+            form.Show();
+            Ctl<TextBox>(form, "RemarqueText").Text = "vue en comptabilité";
+            Ctl<Button>(form, "EnrBtn").PerformClick();
+            hote.Hide();
 
             var depenses = Depenses(marche);
             Assert.Equal("vue en comptabilité", depenses.Single(d => d.IdDepense == choisie.IdDepense).Remarques);
