@@ -429,11 +429,10 @@ namespace WelroNex
             if (rowData != null)
             {
                 // Replaces the displayed text with the Designation of the matching detail record;
-                // the foreign key must exist in DetailMarchesItems, since FirstOrDefault returns
-                // null when it does not.
+                // a key not in DetailMarchesItems (the line of a bid) leaves the cell empty.
                 if (e.Column.MappingName == "NomDetailMarche" && !string.IsNullOrEmpty(rowData.FkIdDetailMarche))
                 {
-                    e.DisplayText = DetailMarchesItems.FirstOrDefault(i => i.IdDetailMarche == rowData.FkIdDetailMarche).Designation;
+                    e.DisplayText = DetailMarchesItems.FirstOrDefault(i => i.IdDetailMarche == rowData.FkIdDetailMarche)?.Designation;
                 }
                 // Same lookup for the expense category, shown by its Description.
                 if (e.Column.MappingName == "CategorieDepense" && !string.IsNullOrEmpty(rowData.FkIdCategorieDepense))

@@ -114,6 +114,35 @@ namespace WelroNex.Tests
         }
 
         [Fact]
+        public void Depense_LieeAUneSoumission_SAfficheParmiToutes()
+        {
+            var soumission = new Soumission { IdSoumission = ManagerHelper.GenereId(), NomSoumission = "SOU-" + Guid.NewGuid().ToString("N").Substring(0, 6) };
+            Task.Run(() => new SoumissionRepositorie().AddSoumission(soumission)).Wait();
+            Task.Run(() => new DetailSoumissionRepositorie().AddDetailSoumission(new DetailSoumission { IdDetailSoumission = ManagerHelper.GenereId(), FkIdSoumission = soumission.IdSoumission, Designation = "Lot 1" })).Wait();
+            var frm = new FrmDepense(new MarcheRepositorie(), new DetailMarcheRepositorie(), new CategorieDepenseRepositorie(), new DepenseRepositorie(),
+                new DepensePiecesjointeRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new EmployesRepositorie(), Profil);
+            frm.Show();
+            Choisir(Ctl<ComboBox>(frm, "LierMarcheCbo"), 1);
+            var projet = Ctl<ComboBox>(frm, "ProjetCbo");
+            Choisir(projet, projet.FindStringExact(soumission.NomSoumission));
+            Choisir(Ctl<ComboBox>(frm, "DetailMarcheCbo"), 0);
+            Ctl<ComboBox>(frm, "CatDepCbo").SelectedIndex = 0;
+            Ctl<TextBox>(frm, "MontantDepTextBox").Text = "15";
+            Ctl<Button>(frm, "EnrBtn").PerformClick();
+            var depense = Task.Run(() => new DepenseRepositorie().GetAllDepenses()).Result.Single(d => d.FkIdMarche == soumission.IdSoumission);
+            Assert.Equal("Soumission", depense.LierMarche);
+
+            // "Toutes les dépenses" shows it; its "Détail du projet" cell (a bid's line, not a marché's) stays empty.
+            var hote = new Form();
+            var uc = VueDepenses(hote, NouveauMarche());
+            Ctl<RadioButton>(uc, "TouteDepRadioBtn").Checked = true;
+            var grille = Ctl<SfDataGrid>(uc, "DepensesDataGrid");
+            int ligne = ((List<Depense>)grille.DataSource).FindIndex(d => d.IdDepense == depense.IdDepense);
+            Assert.Equal("", grille.Controls.OfType<DataGridView>().Single().Rows[ligne].Cells[1].FormattedValue);
+            hote.Hide();
+        }
+
+        [Fact]
         public void VueDepenses_MontreLaDepenseEtOuvreSaPieceJointe()
         {
             var marche = NouveauMarche();
