@@ -57,19 +57,28 @@ namespace WelroNex.Tests
 
         static List<DepensePiecesjointe> Pieces(Depense depense) => Task.Run(() => new DepensePiecesjointeRepositorie().GetAllDepensePieces()).Result.Where(p => p.FkIdDepense == depense.IdDepense).ToList();
 
-        /// <summary>"Dépense" as TableauBord opens it: an expense done on the marché's first line, with one attachment.</summary>
-        static Depense AjouterDepense(Marche marche, string montant, string fichier)
+        /// <summary>"Dépense" as TableauBord opens it.</summary>
+        static FrmDepense NouvelleFrmDepense() => new FrmDepense(new MarcheRepositorie(), new DetailMarcheRepositorie(), new CategorieDepenseRepositorie(),
+            new DepenseRepositorie(), new DepensePiecesjointeRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new EmployesRepositorie(), Profil);
+
+        /// <summary>What FrmDepense and FrmDemandeDepense share: link kind, marché or bid and its first line, category, approver, amount.</summary>
+        static void Remplir(Form frm, int lien, string projet, string montant)
         {
-            var frm = new FrmDepense(new MarcheRepositorie(), new DetailMarcheRepositorie(), new CategorieDepenseRepositorie(), new DepenseRepositorie(),
-                new DepensePiecesjointeRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new EmployesRepositorie(), Profil);
             frm.Show();
-            Choisir(Ctl<ComboBox>(frm, "LierMarcheCbo"), 0);
-            var projet = Ctl<ComboBox>(frm, "ProjetCbo");
-            Choisir(projet, projet.FindStringExact(marche.NumeroMarche));
+            Choisir(Ctl<ComboBox>(frm, "LierMarcheCbo"), lien);
+            var projets = Ctl<ComboBox>(frm, "ProjetCbo");
+            Choisir(projets, projets.FindStringExact(projet));
             Choisir(Ctl<ComboBox>(frm, "DetailMarcheCbo"), 0);
             Ctl<ComboBox>(frm, "CatDepCbo").SelectedIndex = 0;
             Ctl<ComboBox>(frm, "EmployeCbo").SelectedValue = "1";
             Ctl<TextBox>(frm, "MontantDepTextBox").Text = montant;
+        }
+
+        /// <summary>An expense done on the marché's first line, with one attachment.</summary>
+        static Depense AjouterDepense(Marche marche, string montant, string fichier)
+        {
+            var frm = NouvelleFrmDepense();
+            Remplir(frm, 0, marche.NumeroMarche, montant);
             typeof(FrmDepense).GetField("PiecesJointes", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, new List<string> { fichier });
             Ctl<Button>(frm, "EnrBtn").PerformClick();
             Assert.True(frm.IsDisposed);
@@ -119,15 +128,8 @@ namespace WelroNex.Tests
             var soumission = new Soumission { IdSoumission = ManagerHelper.GenereId(), NomSoumission = "SOU-" + Guid.NewGuid().ToString("N").Substring(0, 6) };
             Task.Run(() => new SoumissionRepositorie().AddSoumission(soumission)).Wait();
             Task.Run(() => new DetailSoumissionRepositorie().AddDetailSoumission(new DetailSoumission { IdDetailSoumission = ManagerHelper.GenereId(), FkIdSoumission = soumission.IdSoumission, Designation = "Lot 1" })).Wait();
-            var frm = new FrmDepense(new MarcheRepositorie(), new DetailMarcheRepositorie(), new CategorieDepenseRepositorie(), new DepenseRepositorie(),
-                new DepensePiecesjointeRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new EmployesRepositorie(), Profil);
-            frm.Show();
-            Choisir(Ctl<ComboBox>(frm, "LierMarcheCbo"), 1);
-            var projet = Ctl<ComboBox>(frm, "ProjetCbo");
-            Choisir(projet, projet.FindStringExact(soumission.NomSoumission));
-            Choisir(Ctl<ComboBox>(frm, "DetailMarcheCbo"), 0);
-            Ctl<ComboBox>(frm, "CatDepCbo").SelectedIndex = 0;
-            Ctl<TextBox>(frm, "MontantDepTextBox").Text = "15";
+            var frm = NouvelleFrmDepense();
+            Remplir(frm, 1, soumission.NomSoumission, "15");
             Ctl<Button>(frm, "EnrBtn").PerformClick();
             var depense = Task.Run(() => new DepenseRepositorie().GetAllDepenses()).Result.Single(d => d.FkIdMarche == soumission.IdSoumission);
             Assert.Equal("Soumission", depense.LierMarche);
@@ -212,13 +214,7 @@ namespace WelroNex.Tests
             var marche = NouveauMarche();
             var frm = new FrmDemandeDepense(new DepenseRepositorie(), new CategorieDepenseRepositorie(), new MarcheRepositorie(), new DetailMarcheRepositorie(),
                 new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new EmployesRepositorie(), new ListefunctionRepositorie(), Profil);
-            frm.Show();
-            Choisir(Ctl<ComboBox>(frm, "LierMarcheCbo"), 0);
-            var projet = Ctl<ComboBox>(frm, "ProjetCbo");
-            Choisir(projet, projet.FindStringExact(marche.NumeroMarche));
-            Ctl<ComboBox>(frm, "CatDepCbo").SelectedIndex = 0;
-            Ctl<ComboBox>(frm, "EmployeCbo").SelectedValue = "1";
-            Ctl<TextBox>(frm, "MontantDepTextBox").Text = "500";
+            Remplir(frm, 0, marche.NumeroMarche, "500");
             Ctl<Button>(frm, "EnrBtn").PerformClick();
 
             var demande = Depenses(marche).Single();
