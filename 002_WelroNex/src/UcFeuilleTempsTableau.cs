@@ -150,8 +150,8 @@ namespace WelroNex
 
                 FeuilleTempDataGrid.DataSource = Listeitem;
                 
-                // When the employee has no entries, CurrentSelectItem keeps the entry selected for
-                // the previous employee.
+                // When the employee has no entries, nothing is selected.
+                CurrentSelectItem = null;
                 if (Listeitem.Count > 0)
                 {
                     FeuilleTempDataGrid.SelectedIndex = 0;
@@ -192,17 +192,17 @@ namespace WelroNex
             {
                 // The grid's "DetailProjetCol", "ProjetCol" and "ResponsableCol" columns have no
                 // matching property on FeuilleTemps; their text is filled in here from the cached
-                // lists. Find returns null when no item matches a key, and reading Designation,
-                // NumeroMarche or Nom on it then throws while painting.
+                // lists. Find returns null when no item matches a key, and the cell is then left
+                // blank.
                 if (e.Column.MappingName == "DetailProjetCol" && !string.IsNullOrEmpty(Item.FkIdDetailMarche))
-                    e.DisplayText = DetailMarcheItems.Find(i => i.IdDetailMarche == Item.FkIdDetailMarche).Designation;
+                    e.DisplayText = DetailMarcheItems.Find(i => i.IdDetailMarche == Item.FkIdDetailMarche)?.Designation;
                 if (e.Column.MappingName == "ProjetCol"&& !string.IsNullOrEmpty(Item.FkIdMarche))
-                    e.DisplayText = MarcheItems.Find(i => i.IdMarche == Item.FkIdMarche).NumeroMarche;
+                    e.DisplayText = MarcheItems.Find(i => i.IdMarche == Item.FkIdMarche)?.NumeroMarche;
 
                 // The Responsable column shows the name of the employee the entry belongs to
                 // (FkIdEmployes), the same key the grid is filtered on.
                 if (e.Column.MappingName == "ResponsableCol" && !string.IsNullOrEmpty(Item.FkIdEmployes))
-                    e.DisplayText = EmplItems.Find(i => i.IdEmploye == Item.FkIdEmployes).Nom;
+                    e.DisplayText = EmplItems.Find(i => i.IdEmploye == Item.FkIdEmployes)?.Nom;
                 
 
 
