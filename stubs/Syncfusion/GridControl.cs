@@ -58,6 +58,7 @@ namespace Syncfusion.Windows.Forms.Grid
                 BackgroundColor = SystemColors.Window,
             };
             vue.CellValueChanged += Vue_CellValueChanged;
+            vue.CellEndEdit += (s, e) => MettreAJourCellule(e.RowIndex + 1, e.ColumnIndex + 1);
             vue.CurrentCellDirtyStateChanged += Vue_CurrentCellDirtyStateChanged;
             vue.EditingControlShowing += Vue_EditingControlShowing;
             vue.DataError += (s, e) => { e.ThrowException = false; e.Cancel = false; };
@@ -189,6 +190,8 @@ namespace Syncfusion.Windows.Forms.Grid
             for (int r = 1; r <= rowCount; r++)
                 for (int c = 1; c <= colCount; c++)
                     MettreAJourCellule(r, c);
+            synchro = true;
+            try { vue.CurrentCell = null; } catch (InvalidOperationException) { } finally { synchro = false; }
         }
 
         /// <summary>Shows cell (ligne, colonne) of the model in the inner grid.</summary>
@@ -207,10 +210,18 @@ namespace Syncfusion.Windows.Forms.Grid
                 {
                     case "ComboBox":
                         var liste = ancienne as DataGridViewComboBoxCell ?? new DataGridViewComboBoxCell { FlatStyle = FlatStyle.Flat };
-                        var choix = style.Choix();
-                        style.ValeursChoix = choix.Value;
                         if (!enEdition)
                         {
+                            // While the list is open, its items and values stay as they were until the edit ends.
+                            var choix = style.Choix();
+                            // A choice made earlier from another list (the lists of a column are rebound together) stays shown.
+                            string valeur = Convert.ToString(style.CellValue);
+                            if (style.TexteChoisi != null && valeur.Length > 0 && !choix.Value.Exists(v => Convert.ToString(v) == valeur))
+                            {
+                                choix.Key.Add(style.TexteChoisi);
+                                choix.Value.Add(style.CellValue);
+                            }
+                            style.ValeursChoix = choix.Value;
                             liste.Items.Clear();
                             foreach (var t in choix.Key) liste.Items.Add(t);
                         }
@@ -225,6 +236,7 @@ namespace Syncfusion.Windows.Forms.Grid
                 }
                 if (cellule != ancienne && !enEdition) vue.Rows[ligne - 1].Cells[colonne - 1] = cellule;
                 if (!enEdition) cellule.Value = ValeurAffichee(style, type, cellule);
+                if (type == "MonthCalendar") cellule.ToolTipText = "Date, p. ex. " + DateTime.Today.ToShortDateString();
                 bool entete = type == "Header";
                 cellule.ReadOnly = entete || !style.Enabled;
                 if (entete)
@@ -268,6 +280,7 @@ namespace Syncfusion.Windows.Forms.Grid
             var cellule = vue.Rows[e.RowIndex].Cells[e.ColumnIndex];
             string type = TypeDe(ligne, colonne);
             object valeur = cellule.Value;
+            string avant = Convert.ToString(style.CellValue, CultureInfo.InvariantCulture);
             switch (type)
             {
                 case "CheckBox":
@@ -277,25 +290,25 @@ namespace Syncfusion.Windows.Forms.Grid
                     var liste = (DataGridViewComboBoxCell)cellule;
                     int i = valeur == null ? -1 : liste.Items.IndexOf(valeur);
                     style.ValeurInterne = i >= 0 && style.ValeursChoix != null && i < style.ValeursChoix.Count ? style.ValeursChoix[i] : (object)Convert.ToString(valeur);
+                    style.TexteChoisi = Convert.ToString(valeur);
                     break;
                 case "MonthCalendar":
                     string texteDate = Convert.ToString(valeur);
                     if (string.IsNullOrWhiteSpace(texteDate)) style.ValeurInterne = string.Empty;
                     else if (DateTime.TryParse(texteDate, out var date)) style.ValeurInterne = date.Date;
-                    MettreAJourCellule(ligne, colonne);
                     break;
                 default:
                     string texte = Convert.ToString(valeur);
                     if (style.CellValueType == typeof(double) && !string.IsNullOrWhiteSpace(texte)
                         && !double.TryParse(texte, NumberStyles.Float, CultureInfo.CurrentCulture, out _))
                     {
-                        MettreAJourCellule(ligne, colonne);
                         return;
                     }
                     style.ValeurInterne = texte;
                     break;
             }
-            CurrentCellAcceptedChanges?.Invoke(this, new CancelEventArgs());
+            if (Convert.ToString(style.CellValue, CultureInfo.InvariantCulture) != avant)
+                CurrentCellAcceptedChanges?.Invoke(this, new CancelEventArgs());
         }
 
         void Vue_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -319,6 +332,8 @@ namespace Syncfusion.Windows.Forms.Grid
         void ListeEditee_DropDownClosed(object sender, EventArgs e)
         {
             CurrentCellCloseDropDown?.Invoke(this, new Syncfusion.Windows.Forms.PopupClosedEventArgs());
+            // The choice made in the list is accepted as the list closes.
+            TerminerEdition();
         }
 
         /// <summary>Ends the current edit, storing its value in the model.</summary>
@@ -334,6 +349,18 @@ namespace Syncfusion.Windows.Forms.Grid
             base.OnFontChanged(e);
             vue.Font = Font;
         }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            // The inner grid puts its current cell on the first cell when shown; no cell is current until the user picks one.
+            if (Visible && IsHandleCreated && !vue.IsCurrentCellInEditMode)
+                BeginInvoke((MethodInvoker)(() =>
+                {
+                    synchro = true;
+                    try { vue.CurrentCell = null; vue.ClearSelection(); } catch (InvalidOperationException) { } finally { synchro = false; }
+                }));
+        }
     }
 
     /// <summary>The value and style of one cell (also used for row, table and named styles).</summary>
@@ -343,6 +370,7 @@ namespace Syncfusion.Windows.Forms.Grid
         internal int Ligne;
         internal int Colonne;
         internal List<object> ValeursChoix;
+        internal string TexteChoisi;
 
         object cellValue;
         string cellType;
@@ -372,7 +400,7 @@ namespace Syncfusion.Windows.Forms.Grid
                     return CheckBoxOptions.IndetermValue;
                 return cellValue ?? string.Empty;
             }
-            set { cellValue = value; Actualiser(); }
+            set { cellValue = value; TexteChoisi = null; Actualiser(); }
         }
 
         internal object ValeurInterne { set { cellValue = value; } }
