@@ -23,14 +23,17 @@ namespace WelroNex.Tests
             return (T)parent.Controls.Find(nom, true)[0];
         }
 
-        /// <summary>Shows a user control in a form, as TableauBord's main panel does.</summary>
-        internal static Form Afficher(UserControl uc)
+        /// <summary>Shows a user control in a form, as TableauBord's main panel does; disposing the result drops the
+        /// control without disposing it, as that panel does (Controls.Clear), then closes the form.</summary>
+        internal static IDisposable Afficher(UserControl uc)
         {
-            var form = new Form { Width = 1200, Height = 500 };
+            var hote = new Form { Width = 1200, Height = 500 };
             uc.Dock = DockStyle.Fill;
-            form.Controls.Add(uc);
-            form.Show();
-            return form;
+            hote.Controls.Add(uc);
+            hote.Show();
+            var fin = new System.ComponentModel.Component();
+            fin.Disposed += (s, e) => { hote.Controls.Clear(); hote.Dispose(); };
+            return fin;
         }
 
         /// <summary>The text the grid shows in a cell (after its DrawCell).</summary>
