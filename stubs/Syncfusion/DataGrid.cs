@@ -41,7 +41,7 @@ namespace Syncfusion.WinForms.DataGrid
             vue.CellMouseDown += Vue_CellMouseDown;
             vue.CellClick += Vue_CellClick;
             vue.KeyUp += Vue_KeyUp;
-            vue.SelectionChanged += (s, e) => { if (synchro || Disposing) return; AfficherSelection(); };
+            vue.SelectionChanged += (s, e) => { if (synchro) return; AfficherSelection(); };
             vue.HandleCreated += (s, e) => AfficherSelection();
             vue.VisibleChanged += (s, e) => AfficherSelection();
             Controls.Add(vue);
