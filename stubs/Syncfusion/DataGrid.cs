@@ -117,7 +117,7 @@ namespace Syncfusion.WinForms.DataGrid
         void AfficherSelection()
         {
             // Mono's grid changes its selection while it is disposed: nothing to show then.
-            if (synchro || vue.Disposing || vue.IsDisposed) return;
+            if (synchro || Disposing || vue.Disposing || vue.IsDisposed) return;
             synchro = true;
             try
             {
