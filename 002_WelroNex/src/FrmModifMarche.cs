@@ -120,6 +120,8 @@ namespace WelroNex
             // Both conversions use the current culture and throw on empty or non-numeric text.
             _projItem.MontantMarche = Convert.ToDouble(MontantMarcheTextBox.Text);
             _projItem.NombreEmployeAffecter = Convert.ToInt32(NbEmployeTextBox.Text);
+            // The state items are in the order of ManagerHelper.EtatProjet.
+            _projItem.IntdicateurEtatMarche = IndicEtatProjetCbo.SelectedIndex;
             _projItem.Remarques = RemarqueTextBox.Text;
             // The editor and all three dates are stamped with the current time. The sync and CRUD
             // indicators are reset to 0.

@@ -277,7 +277,13 @@ namespace WelroNex
             PieceJointeProbleme itemPieceJointe = PiecesJointesLIsteView.SelectedItem as PieceJointeProbleme;
             pieces.Add(itemPieceJointe);
 
-            var count = pieces.Count;
+            Task.Run(() => { return _PrbPiecesJointesContext.DeletePiecesJointes(pieces); }).Wait();
+
+            var taskPiecesJo = Task.Run(() => {
+                return _PrbPiecesJointesContext.GetAllProblemePieces();
+            });
+            taskPiecesJo.Wait();
+            this.LoadProblemePieceJointes(_currentProbleme.IdProbleme, taskPiecesJo.Result.Where(i => i.FkIdProbleme == this._currentProbleme.IdProbleme).ToList());
         }
 
         private void PiecesJointesLIsteView_DoubleClick(object sender, EventArgs e)

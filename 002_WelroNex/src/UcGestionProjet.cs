@@ -181,13 +181,17 @@ namespace WelroNex
         }
         public void SupprimerProbleme()
         {
+            SupprimerProbleme(new List<Probleme> { currentProblemeView });
         }
         public void SupprimerDetailMarche()
         {
-
+            Task.Run(() => { return _DetailMarcheRepositoriecontext.DeleteDetailMarche(currentDetailMarche); }).Wait();
         }
         public void SupprimerProjet()
         {
+            SupprimerDepense(depItems.Where(i => i.FkIdMarche == currentProjet.IdMarche).ToList());
+            SupprimerProbleme(ProblemeItems.Where(i => i.FkIdMarche == currentProjet.IdMarche).ToList());
+            Task.Run(() => { return _projetRepositoriecontext.DeleteMarche(currentProjet); }).Wait();
         }
         private void SupprimerDepense(List<Depense> depItemsFilter)
         {
