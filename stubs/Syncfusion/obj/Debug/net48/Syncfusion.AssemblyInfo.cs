@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("Syncfusion.Stub")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+4b18cd8f6c71c5fd4e59a3a55dacff20a15ad3a9")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+1f758bc3e5341502cfdc3c8ad4572961d8dfbec0")]
 [assembly: System.Reflection.AssemblyProductAttribute("Syncfusion.Stub")]
 [assembly: System.Reflection.AssemblyTitleAttribute("Syncfusion.Stub")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
