@@ -28,21 +28,22 @@ namespace WelroNex.Tests
 
         static T Ctl<T>(Control parent, string nom) where T : Control => (T)parent.Controls.Find(nom, true)[0];
 
-        static T Attendre<T>(Task<T> t) { t.Wait(); return t.Result; }
+        /// <summary>A repository call off the UI thread, as the program makes it (Task.Run(...).Wait()).</summary>
+        static T Attendre<T>(Func<Task<T>> appel) => Task.Run(appel).Result;
 
         static Marche AjouterMarche()
         {
             var entreprise = new Entreprise { IdEntreprise = ManagerHelper.GenereId(), Nom = "Bati " + Guid.NewGuid().ToString("N").Substring(0, 6) };
-            Attendre(new EntrepriseRepositorie().AddEntreprise(entreprise));
+            Attendre(() => new EntrepriseRepositorie().AddEntreprise(entreprise));
             var m = new Marche { IdMarche = ManagerHelper.GenereId(), NumeroMarche = "P-" + Guid.NewGuid().ToString("N").Substring(0, 8), FkIdEntreprise = entreprise.IdEntreprise, FkIdCategorieProjet = "1", FkIdPriorite = "1", FkIdStatut = "1", FkIdEmployes = "1", FkIdTypeMarche = "1", MontantMarche = 1000, DatePrevuDebutTravaux = DateTime.Today, DatePrevuFinTravaux = DateTime.Today };
-            Attendre(new MarcheRepositorie().AddMarche(m));
+            Attendre(() => new MarcheRepositorie().AddMarche(m));
             return m;
         }
 
         static DetailMarche AjouterLigne(Marche m)
         {
             var d = new DetailMarche { IdDetailMarche = ManagerHelper.GenereId(), FkIdMarche = m.IdMarche, Numero = "1", Designation = "Terrassement", Unite = "m3" };
-            Attendre(new DetailMarcheRepositorie().AddDetailMarche(d));
+            Attendre(() => new DetailMarcheRepositorie().AddDetailMarche(d));
             return d;
         }
 
@@ -57,6 +58,19 @@ namespace WelroNex.Tests
             uc.LoadAllControlData();
             Choisir(uc, m);
             return uc;
+        }
+
+        /// <summary>
+        /// Closes a host whose grids hold rows. The SfDataGrid stand-in throws a NullReferenceException
+        /// when a grid with a selected row is disposed, so the grids are emptied first.
+        /// </summary>
+        static void Fermer(Form hote)
+        {
+            foreach (var nom in new[] { "DetailMarcheDataGrid", "ProblemeDataGrid", "RelalisationDataGrid" })
+            {
+                Ctl<SfDataGrid>(hote, nom).DataSource = null;
+            }
+            hote.Dispose();
         }
 
         static void Choisir(UcGestionProjet uc, Marche m)
@@ -76,7 +90,7 @@ namespace WelroNex.Tests
         public void NouveauProjet_TableauDeBord_VueProjets()
         {
             var entreprise = new Entreprise { IdEntreprise = ManagerHelper.GenereId(), Nom = "Bati " + Guid.NewGuid().ToString("N").Substring(0, 6) };
-            Attendre(new EntrepriseRepositorie().AddEntreprise(entreprise));
+            Attendre(() => new EntrepriseRepositorie().AddEntreprise(entreprise));
             string nom = "N-" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
             var uc = new UcMarche(new MarcheRepositorie(), new DetailMarcheRepositorie(), new CategorieProjetRepositorie(), new PrioriteRepositorie(), new StatutRepositorie(), new EmployesRepositorie(), new TypeEntrepriseRepositorie(), new TypeMarcheRepositorie(), new EntrepriseRepositorie(), Profil);
@@ -95,13 +109,13 @@ namespace WelroNex.Tests
                 Ctl<TextBox>(uc, "NbEmployeTextBox").Text = "4";
                 Ctl<Button>(uc, "EnrBtn").PerformClick();
             }
-            var projet = Attendre(new MarcheRepositorie().GetAllMarche()).Single(i => i.NumeroMarche == nom);
+            var projet = Attendre(() => new MarcheRepositorie().GetAllMarche()).Single(i => i.NumeroMarche == nom);
             Assert.Equal(new[] { "2", entreprise.IdEntreprise, "1", "3", "2", "2" }, new[] { projet.FkIdTypeMarche, projet.FkIdEntreprise, projet.FkIdEmployes, projet.FkIdCategorieProjet, projet.FkIdPriorite, projet.FkIdStatut });
             Assert.Equal(5000, projet.MontantMarche);
             Assert.Equal(0, projet.IntdicateurEtatMarche);
 
             // Dashboard: an expense of 1200 on the project leaves a balance of 3800.
-            Attendre(new DepenseRepositorie().AddDepense(new Depense { IdDepense = ManagerHelper.GenereId(), FkIdMarche = projet.IdMarche, Montant = 1200 }));
+            Attendre(() => new DepenseRepositorie().AddDepense(new Depense { IdDepense = ManagerHelper.GenereId(), FkIdMarche = projet.IdMarche, Montant = 1200 }));
             var ucp = new UcProjets(new MarcheRepositorie(), new DetailMarcheRepositorie(), new DepenseRepositorie(), new CategorieProjetRepositorie(), new PrioriteRepositorie(), new StatutRepositorie(), Profil);
             using (var hote = new Form())
             {
@@ -115,12 +129,16 @@ namespace WelroNex.Tests
 
             // Projects view: picking the project in the list shows its fields.
             var vue = VueProjets(projet, out Form hoteVue);
-            using (hoteVue)
+            try
             {
                 Assert.Equal(projet.IdMarche, vue.currentProjet.IdMarche);
                 Assert.Equal(nom, Ctl<TextBox>(vue, "NomProjetTextBox").Text);
                 Assert.Equal("Industriel", Ctl<ComboBox>(vue, "CatProjetCbo").Text);
                 Assert.Equal(entreprise.Nom, Ctl<ComboBox>(vue, "EntrepriseCbo").Text);
+            }
+            finally
+            {
+                Fermer(hoteVue);
             }
         }
 
@@ -129,9 +147,9 @@ namespace WelroNex.Tests
         {
             var projet = AjouterMarche();
             var depense = new Depense { IdDepense = ManagerHelper.GenereId(), FkIdMarche = projet.IdMarche, Montant = 10 };
-            Attendre(new DepenseRepositorie().AddDepense(depense));
+            Attendre(() => new DepenseRepositorie().AddDepense(depense));
             var uc = VueProjets(projet, out Form hote);
-            using (hote)
+            try
             {
                 using (var form = new FrmModifMarche(new MarcheRepositorie(), uc.currentProjet, uc.CatProjItems, uc.EmployeItems, uc.PrioriteItems, uc.StatutItems, uc.TypeMarcheItems, uc.EntrepriseItems, Profil))
                 {
@@ -141,13 +159,17 @@ namespace WelroNex.Tests
                     Ctl<ComboBox>(form, "IndicEtatProjetCbo").SelectedIndex = 1;
                     Ctl<Button>(form, "EnrBtn").PerformClick();
                 }
-                var modifie = Attendre(new MarcheRepositorie().GetAllMarche()).Single(i => i.IdMarche == projet.IdMarche);
+                var modifie = Attendre(() => new MarcheRepositorie().GetAllMarche()).Single(i => i.IdMarche == projet.IdMarche);
                 Assert.Equal(2500, modifie.MontantMarche);
                 Assert.Equal((int)ManagerHelper.EtatProjet.Fermer, modifie.IntdicateurEtatMarche);
 
                 uc.SupprimerProjet();
-                Assert.DoesNotContain(Attendre(new MarcheRepositorie().GetAllMarche()), i => i.IdMarche == projet.IdMarche);
-                Assert.DoesNotContain(Attendre(new DepenseRepositorie().GetAllDepenses()), i => i.IdDepense == depense.IdDepense);
+                Assert.DoesNotContain(Attendre(() => new MarcheRepositorie().GetAllMarche()), i => i.IdMarche == projet.IdMarche);
+                Assert.DoesNotContain(Attendre(() => new DepenseRepositorie().GetAllDepenses()), i => i.IdDepense == depense.IdDepense);
+            }
+            finally
+            {
+                Fermer(hote);
             }
         }
 
@@ -156,7 +178,7 @@ namespace WelroNex.Tests
         {
             var projet = AjouterMarche();
             var uc = VueProjets(projet, out Form hote);
-            using (hote)
+            try
             {
                 using (var form = new FrmDetailMarcheProjet(new MarcheRepositorie(), new DetailMarcheRepositorie(), new PrioriteRepositorie(), new StatutRepositorie(), new EmployesRepositorie(), new TypeMarcheRepositorie(), uc.currentProjet, Profil))
                 {
@@ -171,7 +193,7 @@ namespace WelroNex.Tests
                     Ctl<TextBox>(form, "PrevMontantTextBox").Text = "900";
                     Ctl<Button>(form, "EnrBtn").PerformClick();
                 }
-                Func<DetailMarche> lue = () => Attendre(new DetailMarcheRepositorie().GetAllDetailMarches()).SingleOrDefault(i => i.FkIdMarche == projet.IdMarche);
+                Func<DetailMarche> lue = () => Attendre(() => new DetailMarcheRepositorie().GetAllDetailMarches()).SingleOrDefault(i => i.FkIdMarche == projet.IdMarche);
                 Assert.Equal(new object[] { "2.1", "Béton", "m3", 900.0 }, new object[] { lue().Numero, lue().Designation, lue().Unite, lue().PrevisionMontant });
 
                 uc.ActualiserControle();
@@ -193,6 +215,10 @@ namespace WelroNex.Tests
                 uc.SupprimerDetailMarche();
                 Assert.Null(lue());
             }
+            finally
+            {
+                Fermer(hote);
+            }
         }
 
         [Fact]
@@ -213,13 +239,13 @@ namespace WelroNex.Tests
                 typeof(FrmProbleme).GetField("PiecesJointes", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new List<string> { image });
                 Ctl<Button>(form, "EnreBtn").PerformClick();
             }
-            var probleme = Attendre(new ProblemesRepositorie().GetAllProbleme()).Single(i => i.FkIdMarche == projet.IdMarche);
+            var probleme = Attendre(() => new ProblemesRepositorie().GetAllProbleme()).Single(i => i.FkIdMarche == projet.IdMarche);
             Assert.Equal(new[] { "Fissure", ligne.IdDetailMarche }, new[] { probleme.DescriptionProbleme, probleme.FkIdDetailMarche });
-            var piece = Attendre(new PieceJointeProblemeRepositorie().GetAllProblemePieces()).Single(i => i.FkIdProbleme == probleme.IdProbleme);
+            var piece = Attendre(() => new PieceJointeProblemeRepositorie().GetAllProblemePieces()).Single(i => i.FkIdProbleme == probleme.IdProbleme);
             Assert.Equal(Path.GetFileName(image), piece.NomPiecesjointe);
 
             var uc = VueProjets(projet, out Form hote);
-            using (hote)
+            try
             {
                 // View: a double click on the attachment opens it in FrmPhoto.
                 var pieces = Ctl<SfListView>(uc, "PiecesJointesProblemeLIsteView");
@@ -237,13 +263,17 @@ namespace WelroNex.Tests
                     Ctl<Button>(form, "SupprimerPiecesBtn").PerformClick();
                     Ctl<Button>(form, "EnreBtn").PerformClick();
                 }
-                Assert.Equal("Injection de résine", Attendre(new ProblemesRepositorie().GetAllProbleme()).Single(i => i.IdProbleme == probleme.IdProbleme).Solution);
-                Assert.DoesNotContain(Attendre(new PieceJointeProblemeRepositorie().GetAllProblemePieces()), i => i.FkIdProbleme == probleme.IdProbleme);
+                Assert.Equal("Injection de résine", Attendre(() => new ProblemesRepositorie().GetAllProbleme()).Single(i => i.IdProbleme == probleme.IdProbleme).Solution);
+                Assert.DoesNotContain(Attendre(() => new PieceJointeProblemeRepositorie().GetAllProblemePieces()), i => i.FkIdProbleme == probleme.IdProbleme);
 
                 uc.ActualiserControle();
                 Choisir(uc, projet);
                 uc.SupprimerProbleme();
-                Assert.DoesNotContain(Attendre(new ProblemesRepositorie().GetAllProbleme()), i => i.IdProbleme == probleme.IdProbleme);
+                Assert.DoesNotContain(Attendre(() => new ProblemesRepositorie().GetAllProbleme()), i => i.IdProbleme == probleme.IdProbleme);
+            }
+            finally
+            {
+                Fermer(hote);
             }
             File.Delete(image);
         }
@@ -254,7 +284,7 @@ namespace WelroNex.Tests
             var projet = AjouterMarche();
             var ligne = AjouterLigne(projet);
             var uc = VueProjets(projet, out Form hote);
-            using (hote)
+            try
             {
                 using (var form = new FrmRealisationMarche(new RealisationMarcheRepositorie(), uc.currentDetailMarche, uc.projetItems, uc.StatutItems, uc.PrioriteItems, uc.EmployeItems, Profil))
                 {
@@ -264,7 +294,7 @@ namespace WelroNex.Tests
                     Ctl<TextBox>(form, "RealisationMtDetailMarcheTextBox").Text = "480";
                     Ctl<Button>(form, "EnrBtn").PerformClick();
                 }
-                Func<RealisationMarche> lue = () => Attendre(new RealisationMarcheRepositorie().GetAllRealisationMarche()).Single(i => i.FkIdDetailMarche == ligne.IdDetailMarche);
+                Func<RealisationMarche> lue = () => Attendre(() => new RealisationMarcheRepositorie().GetAllRealisationMarche()).Single(i => i.FkIdDetailMarche == ligne.IdDetailMarche);
                 Assert.Equal(new object[] { projet.IdMarche, 12.0, 480.0 }, new object[] { lue().FkIdMarche, lue().Quantite, lue().Montant });
 
                 uc.ActualiserControle();
@@ -276,6 +306,10 @@ namespace WelroNex.Tests
                     Ctl<Button>(form, "EnrBtn").PerformClick();
                 }
                 Assert.Equal(15, lue().Quantite);
+            }
+            finally
+            {
+                Fermer(hote);
             }
         }
     }
