@@ -60,19 +60,6 @@ namespace WelroNex.Tests
             return uc;
         }
 
-        /// <summary>
-        /// Closes a host whose grids hold rows. The SfDataGrid stand-in throws a NullReferenceException
-        /// when a grid with a selected row is disposed, so the grids are emptied first.
-        /// </summary>
-        static void Fermer(Form hote)
-        {
-            foreach (var nom in new[] { "DetailMarcheDataGrid", "ProblemeDataGrid", "RelalisationDataGrid" })
-            {
-                Ctl<SfDataGrid>(hote, nom).DataSource = null;
-            }
-            hote.Dispose();
-        }
-
         static void Choisir(UcGestionProjet uc, Marche m)
         {
             var liste = Ctl<SfListView>(uc, "ProjetListView");
@@ -129,16 +116,12 @@ namespace WelroNex.Tests
 
             // Projects view: picking the project in the list shows its fields.
             var vue = VueProjets(projet, out Form hoteVue);
-            try
+            using (hoteVue)
             {
                 Assert.Equal(projet.IdMarche, vue.currentProjet.IdMarche);
                 Assert.Equal(nom, Ctl<TextBox>(vue, "NomProjetTextBox").Text);
                 Assert.Equal("Industriel", Ctl<ComboBox>(vue, "CatProjetCbo").Text);
                 Assert.Equal(entreprise.Nom, Ctl<ComboBox>(vue, "EntrepriseCbo").Text);
-            }
-            finally
-            {
-                Fermer(hoteVue);
             }
         }
 
@@ -149,7 +132,7 @@ namespace WelroNex.Tests
             var depense = new Depense { IdDepense = ManagerHelper.GenereId(), FkIdMarche = projet.IdMarche, Montant = 10 };
             Attendre(() => new DepenseRepositorie().AddDepense(depense));
             var uc = VueProjets(projet, out Form hote);
-            try
+            using (hote)
             {
                 using (var form = new FrmModifMarche(new MarcheRepositorie(), uc.currentProjet, uc.CatProjItems, uc.EmployeItems, uc.PrioriteItems, uc.StatutItems, uc.TypeMarcheItems, uc.EntrepriseItems, Profil))
                 {
@@ -167,10 +150,6 @@ namespace WelroNex.Tests
                 Assert.DoesNotContain(Attendre(() => new MarcheRepositorie().GetAllMarche()), i => i.IdMarche == projet.IdMarche);
                 Assert.DoesNotContain(Attendre(() => new DepenseRepositorie().GetAllDepenses()), i => i.IdDepense == depense.IdDepense);
             }
-            finally
-            {
-                Fermer(hote);
-            }
         }
 
         [Fact]
@@ -178,7 +157,7 @@ namespace WelroNex.Tests
         {
             var projet = AjouterMarche();
             var uc = VueProjets(projet, out Form hote);
-            try
+            using (hote)
             {
                 using (var form = new FrmDetailMarcheProjet(new MarcheRepositorie(), new DetailMarcheRepositorie(), new PrioriteRepositorie(), new StatutRepositorie(), new EmployesRepositorie(), new TypeMarcheRepositorie(), uc.currentProjet, Profil))
                 {
@@ -215,10 +194,6 @@ namespace WelroNex.Tests
                 uc.SupprimerDetailMarche();
                 Assert.Null(lue());
             }
-            finally
-            {
-                Fermer(hote);
-            }
         }
 
         [Fact]
@@ -245,7 +220,7 @@ namespace WelroNex.Tests
             Assert.Equal(Path.GetFileName(image), piece.NomPiecesjointe);
 
             var uc = VueProjets(projet, out Form hote);
-            try
+            using (hote)
             {
                 // View: a double click on the attachment opens it in FrmPhoto.
                 var pieces = Ctl<SfListView>(uc, "PiecesJointesProblemeLIsteView");
@@ -271,10 +246,6 @@ namespace WelroNex.Tests
                 uc.SupprimerProbleme();
                 Assert.DoesNotContain(Attendre(() => new ProblemesRepositorie().GetAllProbleme()), i => i.IdProbleme == probleme.IdProbleme);
             }
-            finally
-            {
-                Fermer(hote);
-            }
             File.Delete(image);
         }
 
@@ -284,7 +255,7 @@ namespace WelroNex.Tests
             var projet = AjouterMarche();
             var ligne = AjouterLigne(projet);
             var uc = VueProjets(projet, out Form hote);
-            try
+            using (hote)
             {
                 using (var form = new FrmRealisationMarche(new RealisationMarcheRepositorie(), uc.currentDetailMarche, uc.projetItems, uc.StatutItems, uc.PrioriteItems, uc.EmployeItems, Profil))
                 {
@@ -306,10 +277,6 @@ namespace WelroNex.Tests
                     Ctl<Button>(form, "EnrBtn").PerformClick();
                 }
                 Assert.Equal(15, lue().Quantite);
-            }
-            finally
-            {
-                Fermer(hote);
             }
         }
     }
