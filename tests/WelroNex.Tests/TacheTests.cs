@@ -159,16 +159,24 @@ namespace WelroNex.Tests
         public void SupprimerTache_RetireLAffectationChoisie()
         {
             TacheUser affectation = NouvelleAffectation("Peinture");
-            using (var hote = new Form())
-            {
-                UcTache ucTa = VueDesTaches(hote, affectation);
+            var tableauBord = new TableauBord(new AccesEmployeRepositorie(), new CategorieDepenseRepositorie(), new CategorieProjetRepositorie(), new DepenseRepositorie(),
+                new EmployesRepositorie(), new PrioriteRepositorie(), new ProblemesRepositorie(), new MarcheRepositorie(), new StatutRepositorie(), new DetailMarcheRepositorie(),
+                new ListefunctionRepositorie(), new DepensePiecesjointeRepositorie(), new PieceJointeProblemeRepositorie(), new TypeEntrepriseRepositorie(), new TypeMarcheRepositorie(),
+                new EntrepriseRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new FeuilleTempsRepositorie(), new RealisationMarcheRepositorie(),
+                new TacheUserRepositorie(), new PieceJointeTacheRepositorie(), new TacheRepositorie(), new EvaluationRepositorie(), new RappelRepositorie(), Admin, Profil);
+            tableauBord.Show();
+            Cliquer(tableauBord, "TacheBtn");
+            var employes = Service(() => new EmployesRepositorie().GetAllEmployes());
+            Ctrl<SfListView>(tableauBord, "UserListView").SelectedIndex = employes.FindIndex(e => e.IdEmploye == affectation.FkIdEmploye);
+            Cliquer(tableauBord, "SuppTacheBtn");
 
-                // What TableauBord.SuppTacheBtn_Click does with the selected assignment.
-                Task.Run(() => new TacheUserRepositorie().DeleteTacheUser(ucTa.currentTacheUser)).Wait();
-                ucTa.ActualiserControle();
+            Assert.DoesNotContain(Service(() => new TacheUserRepositorie().GetAllTacheUser()), t => t.IdTacheUser == affectation.IdTacheUser);
+            tableauBord.Dispose();
+        }
 
-                Assert.DoesNotContain(Service(() => new TacheUserRepositorie().GetAllTacheUser()), t => t.IdTacheUser == affectation.IdTacheUser);
-            }
+        private static void Cliquer(TableauBord tableauBord, string bouton)
+        {
+            ((ToolStripItem)typeof(TableauBord).GetField(bouton, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tableauBord)).PerformClick();
         }
     }
 }
