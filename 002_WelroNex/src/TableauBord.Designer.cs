@@ -222,6 +222,7 @@ namespace WelroNex
             this.ProjetsBtn.Size = new System.Drawing.Size(42, 42);
             this.ProjetsBtn.Text = "Projets";
             this.ProjetsBtn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.ProjetsBtn.Click += new System.EventHandler(this.ProjetsBtn_Click);
             // 
             // TableauBtn
             // 
