@@ -260,18 +260,17 @@ namespace WelroNex
 
         public void ProjetActiverDeactiver(string droit)
         {
-
-
+            GestionProjetTab.Enabled = true;
         }
 
         public void TacheActiverDeactiver(string droit)
         {
-
+            TacheBtn.Enabled = true;
         }
 
         public void DepenseActiverDeactiver(string droit)
         {
-
+            DepensesTab.Enabled = true;
         }
 
         /// <summary>
@@ -284,17 +283,17 @@ namespace WelroNex
 
         public void SoumissionActiverDeactiver(string droit)
         {
-
+            SoumissionTab.Enabled = true;
         }
 
         public void TimescheetActiverDeactiver(string droit)
         {
-
+            TimeSheetTab.Enabled = true;
         }
 
         public void EntrepriseActiverDeactiver(string droit)
         {
-
+            EntrepriseTab.Enabled = true;
         }
 
         #endregion
