@@ -34,6 +34,7 @@ namespace WelroNex
             this.SupprimerPiecesBtn = new Syncfusion.Windows.Forms.ButtonAdv();
             this.ModifierPiecesBtn = new Syncfusion.Windows.Forms.ButtonAdv();
             this.PiecesJonteBtn = new Syncfusion.Windows.Forms.ButtonAdv();
+            this.PiecesJontesListView = new Syncfusion.WinForms.ListView.SfListView();
             this.PiecesJointesDialog = new System.Windows.Forms.OpenFileDialog();
             this.DetailMarcheTxt = new Syncfusion.Windows.Forms.Tools.TextBoxExt();
             this.EmployeCbo = new Syncfusion.Windows.Forms.Tools.ComboBoxAdv();
@@ -269,6 +270,16 @@ namespace WelroNex
             this.PiecesJonteBtn.Text = "Ajouter pieces jointes";
             this.PiecesJonteBtn.Click += new System.EventHandler(this.PiecesJonteBtn_Click);
             // 
+            // PiecesJontesListView
+            // 
+            this.PiecesJontesListView.AccessibleName = "ScrollControl";
+            this.PiecesJontesListView.Location = new System.Drawing.Point(587, 185);
+            this.PiecesJontesListView.Name = "PiecesJontesListView";
+            this.PiecesJontesListView.Size = new System.Drawing.Size(184, 160);
+            this.PiecesJontesListView.TabIndex = 43;
+            this.PiecesJontesListView.Text = "sfListView1";
+            this.PiecesJontesListView.DoubleClick += new System.EventHandler(this.PiecesJontesListView_DoubleClick);
+            // 
             // PiecesJointesDialog
             // 
             this.PiecesJointesDialog.Multiselect = true;
@@ -495,6 +506,7 @@ namespace WelroNex
             this.Controls.Add(this.SupprimerPiecesBtn);
             this.Controls.Add(this.ModifierPiecesBtn);
             this.Controls.Add(this.PiecesJonteBtn);
+            this.Controls.Add(this.PiecesJontesListView);
             this.Controls.Add(this.RemarqueText);
             this.Controls.Add(this.MontantDepTextBox);
             this.Controls.Add(this.DateDemandeDepense);
@@ -557,6 +569,7 @@ namespace WelroNex
         private Syncfusion.Windows.Forms.ButtonAdv SupprimerPiecesBtn;
         private Syncfusion.Windows.Forms.ButtonAdv ModifierPiecesBtn;
         private Syncfusion.Windows.Forms.ButtonAdv PiecesJonteBtn;
+        private Syncfusion.WinForms.ListView.SfListView PiecesJontesListView;
         private System.Windows.Forms.OpenFileDialog PiecesJointesDialog;
         private Syncfusion.Windows.Forms.Tools.TextBoxExt DetailMarcheTxt;
         private Syncfusion.Windows.Forms.Tools.ComboBoxAdv EmployeCbo;

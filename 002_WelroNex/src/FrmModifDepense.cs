@@ -99,11 +99,27 @@ namespace WelroNex
             DemandeurDepenseText.Text = Utilitaire.GetNomEmploye(viewDep.DemandeurDepense, _employeItems);
             EffectuerCheckBox.Checked = viewDep.Effectuer;
             AccepterCheckBox.Checked = viewDep.Accepter;
+            LoadPiecesJointes(Convert.ToInt32(viewDep.IdDepense), PieceJointeItems);
         }
 
         private void LoadPiecesJointes(int id, List<DepensePiecesjointe> PieceJointeItems)
         {
             var uneDep = PieceJointeItems.Where(i => Convert.ToInt32(i.FkIdDepense) == id).ToList();
+            PiecesJontesListView.DataSource = uneDep;
+            PiecesJontesListView.DisplayMember = "NomPiecesjointe";
+            PiecesJontesListView.ValueMember = "IdPiecesjointe";
+        }
+
+        /// <summary>
+        /// Reloads every attachment after a change, so the list and the delete button work on
+        /// what was saved.
+        /// </summary>
+        private void RechargerPiecesJointes()
+        {
+            var task = Task.Run(() => { return _DepPiecesJointesContext.GetAllDepensePieces(); });
+            task.Wait();
+            _depPieceItems = task.Result;
+            LoadPiecesJointes(Convert.ToInt32(_viewDep.IdDepense), _depPieceItems);
         }
         #endregion Fonction de chargement des données
 
@@ -196,11 +212,25 @@ namespace WelroNex
             return task.Result;
         }
 
+        /// <summary>
+        /// The attachment selected in the list takes the name and content of the first chosen
+        /// file, as in FrmModifProbleme, and is sent as a one-item update.
+        /// </summary>
         private int UpdatePiecesJointes(List<string> filesPath)
         {
             List<DepensePiecesjointe> piecesItems = new List<DepensePiecesjointe>();
-            foreach (var item in filesPath)
+            foreach (var item in filesPath.Take(1))
             {
+                var pieces = (DepensePiecesjointe)PiecesJontesListView.SelectedItem;
+                pieces.NomPiecesjointe = Path.GetFileName(item);
+                pieces.Piecesjointes = ManagerHelper.ConvertToBase64String(item);
+                pieces.Producteur = _itemProfil.FkIdEmploye;
+                pieces.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
+                pieces.IntdicateurSynchronisation = 0;
+                pieces.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
+                pieces.IndicateurCrudOperation = 0;
+                pieces.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
+                piecesItems.Add(pieces);
             }
 
             var task = Task.Run(() => { return _DepPiecesJointesContext.UpdatePiecesJointes(piecesItems); });
@@ -222,6 +252,20 @@ namespace WelroNex
 
         private void PiecesJontesListView_DoubleClick(object sender, EventArgs e)
         {
+            DepensePiecesjointe item = PiecesJontesListView.SelectedItem as DepensePiecesjointe;
+            if (item == null)
+            {
+                return;
+            }
+            MemoryStream stream = new MemoryStream(Convert.FromBase64String(item.Piecesjointes));
+            if (item.NomPiecesjointe.EndsWith(".pdf"))
+            {
+                new FrmPdf(stream).Show();
+            }
+            else
+            {
+                new FrmPhoto(stream).Show();
+            }
         }
 
         /// <summary>
@@ -235,21 +279,25 @@ namespace WelroNex
             {
                 PiecesJointes = PiecesJointesDialog.FileNames.ToList();
                 AddPiecesJointes(PiecesJointes, _viewDep.IdDepense.ToString());
+                RechargerPiecesJointes();
             }
         }
 
         private void ModifierPiecesBtn_Click(object sender, EventArgs e)
         {
-            if (PiecesJointesDialog.ShowDialog() == DialogResult.OK)
+            // With no attachment selected, the chosen file is dropped without saving.
+            if (PiecesJointesDialog.ShowDialog() == DialogResult.OK && PiecesJontesListView.SelectedItem != null)
             {
                 PiecesJointes = PiecesJointesDialog.FileNames.ToList();
                 UpdatePiecesJointes(PiecesJointes);
+                RechargerPiecesJointes();
             }
         }
 
         private void SupprimerPiecesBtn_Click(object sender, EventArgs e)
         {
             Task.Run(() => { return _DepPiecesJointesContext.DeletePiecesJointes(_depPieceItems.Where(i => i.FkIdDepense == _viewDep.IdDepense).ToList()); }).Wait();
+            RechargerPiecesJointes();
         }
         #endregion Fonction de modification des données
     }

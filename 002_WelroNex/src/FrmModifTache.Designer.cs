@@ -194,6 +194,7 @@ namespace WelroNex
                 DescTacheTxt.Text = TacheItem.Description;
                 MarchSoumiCbo.SelectedIndex = Utilitaire.GetProjetIndex(_CurrentTache.FkIdMarche, _marcheItems);
                 AutreDescText.Text = _CurrentTache.AutreDescription;
+                AutreRadioBtn.Checked = string.IsNullOrEmpty(_CurrentTache.FkIdMarche);
                 EmpListView.SelectedIndex = Utilitaire.GetEmployeIndex(_CurrentTache.FkIdEmploye, _employeItems);
                 if (_detailMarcheItems.Count > 0)
                 {
@@ -247,7 +248,7 @@ namespace WelroNex
                         itemTu.FkIdTache = _CurrentTache.FkIdTache;
                         itemTu.PourcentageExecutionTache = 0;
                         itemTu.FkIdEmploye = ((Employe)item).IdEmploye;
-                        itemTu.EtatTache = false;
+                        itemTu.EtatTache = EtatTacheCheckBox.Checked;
                         itemTu.FkIdEmployeResponsable = ((Employe)EmplCbo.SelectedItem).IdEmploye;
                         itemTu.Producteur = _itemProfil.FkIdEmploye;
                         itemTu.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);

@@ -160,7 +160,7 @@ namespace WelroNex
                         itemTu.FkIdTache = tachItem.IdTache;
                         itemTu.PourcentageExecutionTache = 0;
                         itemTu.FkIdEmploye = ((Employe)item).IdEmploye;
-                        itemTu.EtatTache = false;
+                        itemTu.EtatTache = EtatTacheCheckBox.Checked;
                         itemTu.FkIdEmployeResponsable = ((Employe)EmplCbo.SelectedItem).IdEmploye;
                         itemTu.Producteur = _itemProfil.FkIdEmploye;
                         itemTu.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);

@@ -530,6 +530,7 @@ namespace WelroNex
             this.SupRealisationBtn.Size = new System.Drawing.Size(42, 42);
             this.SupRealisationBtn.Text = "Supprimer";
             this.SupRealisationBtn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.SupRealisationBtn.Click += new System.EventHandler(this.SupRealisationBtn_Click);
             // 
             // TacheBtn
             // 
@@ -859,6 +860,7 @@ namespace WelroNex
             this.SuppEvaluationBtn.Size = new System.Drawing.Size(42, 42);
             this.SuppEvaluationBtn.Text = "Supprimer";
             this.SuppEvaluationBtn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.SuppEvaluationBtn.Click += new System.EventHandler(this.SuppEvaluationBtn_Click);
             // 
             // toolStripSeparator10
             // 
@@ -1132,6 +1134,7 @@ namespace WelroNex
             this.SupprimerSoumissionBtn.Padding = new System.Windows.Forms.Padding(3);
             this.SupprimerSoumissionBtn.Size = new System.Drawing.Size(42, 42);
             this.SupprimerSoumissionBtn.Text = "Supprimer";
+            this.SupprimerSoumissionBtn.Click += new System.EventHandler(this.SupprimerSoumissionBtn_Click);
             // 
             // TimeSheetTab
             // 
@@ -1228,6 +1231,7 @@ namespace WelroNex
             this.SupprimerFtpBtn.Padding = new System.Windows.Forms.Padding(3);
             this.SupprimerFtpBtn.Size = new System.Drawing.Size(42, 42);
             this.SupprimerFtpBtn.Text = "Supprimer";
+            this.SupprimerFtpBtn.Click += new System.EventHandler(this.SupprimerFtpBtn_Click);
             // 
             // EntrepriseTab
             // 
@@ -1315,6 +1319,7 @@ namespace WelroNex
             this.SupprimerEntrepriseBtn.Size = new System.Drawing.Size(42, 42);
             this.SupprimerEntrepriseBtn.Text = "Supprimer";
             this.SupprimerEntrepriseBtn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.SupprimerEntrepriseBtn.Click += new System.EventHandler(this.SupprimerEntrepriseBtn_Click);
             // 
             // toolStripEx6
             // 

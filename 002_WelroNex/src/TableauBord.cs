@@ -766,6 +766,64 @@ namespace WelroNex
             ucGesProj.ActualiserControle();
         }
 
+        private void SupRealisationBtn_Click(object sender, EventArgs e)
+        {
+            if (ucGesProj.currentRealisationView != null)
+            {
+                Task.Run(() => _realisationMarcheRepositoriecontext.DeleteRealisationMarche(ucGesProj.currentRealisationView)).Wait();
+                ucGesProj.ActualiserControle();
+            }
+        }
+
+        private void SuppEvaluationBtn_Click(object sender, EventArgs e)
+        {
+            if (ucEmpl != null && ucEmpl.CurentEvaluation != null)
+            {
+                Task.Run(() => _evalRepositoriecontext.DeleteEvaluation(ucEmpl.CurentEvaluation)).Wait();
+                ucEmpl.ActualiserControle();
+            }
+        }
+
+        /// <summary>
+        /// The bid's reminders are deleted with it, as FrmModifSoumission deletes them before
+        /// writing new ones.
+        /// </summary>
+        private void SupprimerSoumissionBtn_Click(object sender, EventArgs e)
+        {
+            if (ucSoummisionTab != null && ucSoummisionTab.CurrentSoumission != null)
+            {
+                Soumission soum = ucSoummisionTab.CurrentSoumission;
+                foreach (var rappel in ucSoummisionTab._rappelsItems.Where(i => i.FkIdSoumission == soum.IdSoumission).ToList())
+                {
+                    Task.Run(() => _rappelRepositoriecontext.DeleteRappel(rappel)).Wait();
+                }
+                Task.Run(() => _soummissionRepositoriecontext.DeleteSoumission(soum)).Wait();
+                ucSoummisionTab.ActualiserControle();
+            }
+        }
+
+        private void SupprimerFtpBtn_Click(object sender, EventArgs e)
+        {
+            if (ucFTTab != null && ucFTTab.CurrentSelectItem != null)
+            {
+                Task.Run(() => _feuilleTempsRepositoriecontext.DeleteFeuilleTemps(ucFTTab.CurrentSelectItem)).Wait();
+                ucFTTab.ActualiserControle();
+            }
+        }
+
+        /// <summary>
+        /// The companies view has no ActualiserControle, so it is rebuilt as the Entreprises tab
+        /// builds it.
+        /// </summary>
+        private void SupprimerEntrepriseBtn_Click(object sender, EventArgs e)
+        {
+            if (ucEntre != null && ucEntre._CurentEntrepriseItem != null)
+            {
+                Task.Run(() => _entrepriseRepositoriecontext.DeleteEntreprise(ucEntre._CurentEntrepriseItem)).Wait();
+                EntrepriseTab_Click(sender, e);
+            }
+        }
+
         private void TypeEntrepriseBtn_Click(object sender, EventArgs e)
         {
             FrmTypeEntreprise ajoutCatEntrepriseDialog = new FrmTypeEntreprise(_typeEntrepriseRepositoriecontext, _itemProfil);
@@ -786,6 +844,10 @@ namespace WelroNex
                 _itemProfil);
 
             frmEntre.ShowDialog();
+
+            // The companies view exists only after the Entreprises tab has been opened.
+            if (ucEntre != null)
+                EntrepriseTab_Click(sender, e);
         }
 
         private void SoumissionBtn_Click(object sender, EventArgs e)
@@ -1158,12 +1220,13 @@ namespace WelroNex
         {
 
             // Runs only after the Entreprises tab has been opened, since ucEntre is created there.
-            // No list refresh follows the dialog.
             if (ucEntre != null)
             {
                 FrmModifEntreprise frmEntreMod = new FrmModifEntreprise(_entrepriseRepositoriecontext, ucEntre._typeEntrItems, ucEntre._CurentEntrepriseItem, _itemProfil);
 
                 frmEntreMod.ShowDialog();
+
+                EntrepriseTab_Click(sender, e);
             }
         }
 

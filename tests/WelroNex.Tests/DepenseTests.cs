@@ -165,12 +165,23 @@ namespace WelroNex.Tests
         }
 
         [Fact]
-        public void ModifierDepense_GardeSesPiecesJointes()
+        public void ModifierDepense_GardeEtRemplaceSesPiecesJointes()
         {
             var marche = NouveauMarche();
             var depense = AjouterDepense(marche, "60", NouvelleImage());
             var hote = new Form();
             var form = ModifierDepuis(VueDepenses(hote, marche));
+            var liste = Ctl<SfListView>(form, "PiecesJontesListView");
+            Assert.Equal(new[] { Pieces(depense).Single().IdPiecesjointe }, ((IEnumerable<DepensePiecesjointe>)liste.DataSource).Select(p => p.IdPiecesjointe));
+
+            // "Modifier pieces jointes" once the file is chosen: the selected attachment takes it.
+            liste.SelectedIndex = 0;
+            string remplacante = NouvelleImage();
+            typeof(FrmModifDepense).GetMethod("UpdatePiecesJointes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<string> { remplacante } });
+            Assert.Equal(Path.GetFileName(remplacante), Pieces(depense).Single().NomPiecesjointe);
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(liste, new object[] { EventArgs.Empty });
+            Application.OpenForms.OfType<FrmPhoto>().Single().Close();
+
             Ctl<TextBox>(form, "MontantDepTextBox").Text = "75";
             Ctl<Button>(form, "EnrBtn").PerformClick();
             hote.Hide();

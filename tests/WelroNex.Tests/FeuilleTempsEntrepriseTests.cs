@@ -19,14 +19,14 @@ namespace WelroNex.Tests
     [Collection("Service")]
     public class FeuilleTempsEntrepriseTests
     {
-        static Employe AjouterEmploye()
+        internal static Employe AjouterEmploye()
         {
             var employe = new Employe { IdEmploye = ManagerHelper.GenereId(), Nom = "Employé " + ManagerHelper.GenereId(), Email = "employe@welronex.local" };
             Task.Run(() => new EmployesRepositorie().AddEmploye(employe)).Wait();
             return employe;
         }
 
-        static Marche AjouterMarche(Entreprise entreprise, out DetailMarche detail)
+        internal static Marche AjouterMarche(Entreprise entreprise, out DetailMarche detail)
         {
             var marche = new Marche { IdMarche = ManagerHelper.GenereId(), FkIdEntreprise = entreprise.IdEntreprise, FkIdTypeMarche = "1", FkIdCategorieProjet = "1", NumeroMarche = "M-" + ManagerHelper.GenereId() };
             detail = new DetailMarche { IdDetailMarche = ManagerHelper.GenereId(), FkIdMarche = marche.IdMarche, Designation = "Fondations" };
@@ -36,7 +36,7 @@ namespace WelroNex.Tests
             return marche;
         }
 
-        static FeuilleTemps AjouterLigne(Employe employe, Marche marche, DetailMarche detail)
+        internal static FeuilleTemps AjouterLigne(Employe employe, Marche marche, DetailMarche detail)
         {
             var ligne = new FeuilleTemps { IdFeuilleTemps = ManagerHelper.GenereId(), FkIdEmployes = employe.IdEmploye, FkIdMarche = marche.IdMarche, FkIdDetailMarche = detail.IdDetailMarche, DateFeuilleTemps = DateTime.Today, LierMarche = "Marche", NombreHeure = "8", Description = "Coffrage", TauxHoraire = 40 };
             Task.Run(() => new FeuilleTempsRepositorie().AddFeuilleTemps(ligne)).Wait();
@@ -48,7 +48,7 @@ namespace WelroNex.Tests
             return new UcFeuilleTempsTableau(new FeuilleTempsRepositorie(), new MarcheRepositorie(), new EmployesRepositorie(), new DetailMarcheRepositorie(), Profil);
         }
 
-        static void SelectionnerEmploye(UcFeuilleTempsTableau uc, Employe employe)
+        internal static void SelectionnerEmploye(UcFeuilleTempsTableau uc, Employe employe)
         {
             Ctrl<SfListView>(uc, "EmploteListView").SelectedIndex = uc.EmplItems.FindIndex(e => e.IdEmploye == employe.IdEmploye);
         }
@@ -166,16 +166,29 @@ namespace WelroNex.Tests
         }
 
         [Fact]
-        public void AjouterEntreprise_EnregistreLEntreprise()
+        public void AjouterEntreprise_EnregistreLEntrepriseEtLaMontreDansLaVue()
         {
             string nom = "Entreprise " + ManagerHelper.GenereId();
-            using (var form = new FrmEntreprise(new EntrepriseRepositorie(), new TypeEntrepriseRepositorie(), Profil))
+            using (var tableauBord = SuppressionTests.NouveauTableauBord())
+            using (var remplir = new Timer { Interval = 100 })
             {
-                form.Show();
-                Ctrl<ComboBoxAdv>(form, "TypeEntrepriseCbo").SelectedIndex = 1;
-                Ctrl<TextBoxExt>(form, "NomTextBox").Text = nom;
-                Ctrl<TextBoxExt>(form, "VilleTextBox").Text = "Montréal";
-                Ctrl<Button>(form, "EnrBtn").PerformClick();
+                tableauBord.Show();
+                SuppressionTests.Cliquer(tableauBord, "EntrepriseTab");
+                // The dialog is modal: it is filled and saved from the timer once it shows.
+                remplir.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<FrmEntreprise>().FirstOrDefault();
+                    if (form == null) return;
+                    remplir.Stop();
+                    Ctrl<ComboBoxAdv>(form, "TypeEntrepriseCbo").SelectedIndex = 1;
+                    Ctrl<TextBoxExt>(form, "NomTextBox").Text = nom;
+                    Ctrl<TextBoxExt>(form, "VilleTextBox").Text = "Montréal";
+                    Ctrl<Button>(form, "EnrBtn").PerformClick();
+                };
+                remplir.Start();
+                SuppressionTests.Cliquer(tableauBord, "AddEntrepriseBtn");
+
+                Assert.Contains(SuppressionTests.Champ<UcEntreprise>(tableauBord, "ucEntre")._entrepriseItems, e => e.Nom == nom);
             }
 
             var ajoutee = Task.Run(() => new EntrepriseRepositorie().GetAllEntreprise()).Result.Single(e => e.Nom == nom);

@@ -31,7 +31,7 @@ namespace WelroNex.Tests
         /// <summary>A repository call off the UI thread, as the program makes it (Task.Run(...).Wait()).</summary>
         static T Attendre<T>(Func<Task<T>> appel) => Task.Run(appel).Result;
 
-        static Marche AjouterMarche()
+        internal static Marche AjouterMarche()
         {
             var entreprise = new Entreprise { IdEntreprise = ManagerHelper.GenereId(), Nom = "Bati " + Guid.NewGuid().ToString("N").Substring(0, 6) };
             Attendre(() => new EntrepriseRepositorie().AddEntreprise(entreprise));
@@ -60,7 +60,7 @@ namespace WelroNex.Tests
             return uc;
         }
 
-        static void Choisir(UcGestionProjet uc, Marche m)
+        internal static void Choisir(UcGestionProjet uc, Marche m)
         {
             var liste = Ctl<SfListView>(uc, "ProjetListView");
             liste.SelectedIndex = ((List<Marche>)liste.DataSource).FindIndex(i => i.IdMarche == m.IdMarche);

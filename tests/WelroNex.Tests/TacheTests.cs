@@ -130,16 +130,18 @@ namespace WelroNex.Tests
             Ctrl<ComboBox>(form, "StatutCbo").SelectedIndex = 0;
             Ctrl<RadioButton>(form, "AutreRadioBtn").Checked = true;
             Ctrl<TextBox>(form, "AutreDescText").Text = "Chantier B";
+            Ctrl<CheckBox>(form, "EtatTacheCheckBox").Checked = true;
             Cocher(Ctrl<SfListView>(form, "EmpListView"), 0);
             Ctrl<Button>(form, "EnrBtn").PerformClick();
 
             Tache tache = Service(() => new TacheRepositorie().GetAllTaches()).Single(t => t.NomTache == "Nettoyage");
             TacheUser affectation = Service(() => new TacheUserRepositorie().GetAllTacheUser()).Single(t => t.FkIdTache == tache.IdTache);
             Assert.Equal(new[] { "Chantier B", null, null }, new[] { affectation.AutreDescription, affectation.FkIdMarche, affectation.fkIdDetailMarche });
+            Assert.True(affectation.EtatTache);
         }
 
         [Fact]
-        public void ModifierTache_EnregistreLeNomEtGardeLesDatesReelles()
+        public void ModifierTache_Autre_EnregistreLeNomLEtatEtLaDescription()
         {
             TacheUser affectation = NouvelleAffectation("Enduit");
 
@@ -147,36 +149,34 @@ namespace WelroNex.Tests
                 new MarcheRepositorie(), new DetailMarcheRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(),
                 new StatutRepositorie(), new EmployesRepositorie(), new PrioriteRepositorie(), Admin, Profil);
             form.Show();
+            Assert.True(Ctrl<RadioButton>(form, "AutreRadioBtn").Checked);
+            Assert.False(Ctrl<RadioButton>(form, "RadioMarcheBtn").Checked);
             Ctrl<TextBox>(form, "NomTacheTxt").Text = "Enduit façade";
+            Ctrl<TextBox>(form, "AutreDescText").Text = "Chantier C";
+            Ctrl<CheckBox>(form, "EtatTacheCheckBox").Checked = true;
             Ctrl<Button>(form, "EnrBtn").PerformClick();
 
             Tache tache = Service(() => new TacheRepositorie().GetAllTaches()).Single(t => t.IdTache == affectation.FkIdTache);
             Assert.Equal("Enduit façade", tache.NomTache);
             Assert.Equal(new DateTime(2024, 3, 4), tache.DateDebutReel.Date);
+            TacheUser lue = Service(() => new TacheUserRepositorie().GetAllTacheUser()).Single(t => t.IdTacheUser == affectation.IdTacheUser);
+            Assert.Equal("Chantier C", lue.AutreDescription);
+            Assert.True(lue.EtatTache);
         }
 
         [Fact]
         public void SupprimerTache_RetireLAffectationChoisie()
         {
             TacheUser affectation = NouvelleAffectation("Peinture");
-            var tableauBord = new TableauBord(new AccesEmployeRepositorie(), new CategorieDepenseRepositorie(), new CategorieProjetRepositorie(), new DepenseRepositorie(),
-                new EmployesRepositorie(), new PrioriteRepositorie(), new ProblemesRepositorie(), new MarcheRepositorie(), new StatutRepositorie(), new DetailMarcheRepositorie(),
-                new ListefunctionRepositorie(), new DepensePiecesjointeRepositorie(), new PieceJointeProblemeRepositorie(), new TypeEntrepriseRepositorie(), new TypeMarcheRepositorie(),
-                new EntrepriseRepositorie(), new SoumissionRepositorie(), new DetailSoumissionRepositorie(), new FeuilleTempsRepositorie(), new RealisationMarcheRepositorie(),
-                new TacheUserRepositorie(), new PieceJointeTacheRepositorie(), new TacheRepositorie(), new EvaluationRepositorie(), new RappelRepositorie(), Admin, Profil);
+            var tableauBord = SuppressionTests.NouveauTableauBord();
             tableauBord.Show();
-            Cliquer(tableauBord, "TacheBtn");
+            SuppressionTests.Cliquer(tableauBord, "TacheBtn");
             var employes = Service(() => new EmployesRepositorie().GetAllEmployes());
             Ctrl<SfListView>(tableauBord, "UserListView").SelectedIndex = employes.FindIndex(e => e.IdEmploye == affectation.FkIdEmploye);
-            Cliquer(tableauBord, "SuppTacheBtn");
+            SuppressionTests.Cliquer(tableauBord, "SuppTacheBtn");
 
             Assert.DoesNotContain(Service(() => new TacheUserRepositorie().GetAllTacheUser()), t => t.IdTacheUser == affectation.IdTacheUser);
             tableauBord.Dispose();
-        }
-
-        private static void Cliquer(TableauBord tableauBord, string bouton)
-        {
-            ((ToolStripItem)typeof(TableauBord).GetField(bouton, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tableauBord)).PerformClick();
         }
     }
 }
