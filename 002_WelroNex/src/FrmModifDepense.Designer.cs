@@ -273,9 +273,9 @@ namespace WelroNex
             // PiecesJontesListView
             // 
             this.PiecesJontesListView.AccessibleName = "ScrollControl";
-            this.PiecesJontesListView.Location = new System.Drawing.Point(587, 185);
+            this.PiecesJontesListView.Location = new System.Drawing.Point(600, 185);
             this.PiecesJontesListView.Name = "PiecesJontesListView";
-            this.PiecesJontesListView.Size = new System.Drawing.Size(184, 85);
+            this.PiecesJontesListView.Size = new System.Drawing.Size(171, 85);
             this.PiecesJontesListView.TabIndex = 43;
             this.PiecesJontesListView.Text = "sfListView1";
             this.PiecesJontesListView.DoubleClick += new System.EventHandler(this.PiecesJontesListView_DoubleClick);

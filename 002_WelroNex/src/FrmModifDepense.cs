@@ -296,7 +296,12 @@ namespace WelroNex
 
         private void SupprimerPiecesBtn_Click(object sender, EventArgs e)
         {
-            Task.Run(() => { return _DepPiecesJointesContext.DeletePiecesJointes(_depPieceItems.Where(i => i.FkIdDepense == _viewDep.IdDepense).ToList()); }).Wait();
+            DepensePiecesjointe item = PiecesJontesListView.SelectedItem as DepensePiecesjointe;
+            if (item == null)
+            {
+                return;
+            }
+            Task.Run(() => { return _DepPiecesJointesContext.DeletePiecesJointes(new List<DepensePiecesjointe> { item }); }).Wait();
             RechargerPiecesJointes();
         }
         #endregion Fonction de modification des données

@@ -253,6 +253,7 @@ namespace WelroNex
             // Only evaluations whose FkIdEmploye matches the selected employee are bound; the grid
             // shows an empty list when that employee has none.
             EvaluationDataGrid.DataSource = EvaluationItems.Where(i =>i.FkIdEmploye == _selecEmploye.IdEmploye);
+            CurentEvaluation = null;
 
             if(EvaluationItems.Count > 0)
             {

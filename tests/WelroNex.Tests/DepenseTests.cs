@@ -75,11 +75,11 @@ namespace WelroNex.Tests
         }
 
         /// <summary>An expense done on the marché's first line, with one attachment.</summary>
-        static Depense AjouterDepense(Marche marche, string montant, string fichier)
+        static Depense AjouterDepense(Marche marche, string montant, params string[] fichiers)
         {
             var frm = NouvelleFrmDepense();
             Remplir(frm, 0, marche.NumeroMarche, montant);
-            typeof(FrmDepense).GetField("PiecesJointes", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, new List<string> { fichier });
+            typeof(FrmDepense).GetField("PiecesJointes", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, fichiers.ToList());
             Ctl<Button>(frm, "EnrBtn").PerformClick();
             Assert.True(frm.IsDisposed);
             return Depenses(marche).Single(d => d.Montant == Convert.ToDouble(montant));
@@ -193,17 +193,24 @@ namespace WelroNex.Tests
         }
 
         [Fact]
-        public void ModifierDepense_SupprimeSesPiecesJointes()
+        public void ModifierDepense_SupprimeLaPieceJointeChoisie()
         {
             var marche = NouveauMarche();
-            var depense = AjouterDepense(marche, "40", NouvelleImage());
+            var depense = AjouterDepense(marche, "40", NouvelleImage(), NouvelleImage());
             var hote = new Form();
             var form = ModifierDepuis(VueDepenses(hote, marche));
+            var liste = Ctl<SfListView>(form, "PiecesJontesListView");
+            liste.SelectedIndex = -1;
             Ctl<Button>(form, "SupprimerPiecesBtn").PerformClick();
+            Assert.Equal(2, Pieces(depense).Count);
+
+            var gardee = ((IEnumerable<DepensePiecesjointe>)liste.DataSource).First();
+            liste.SelectedIndex = 1;
+            Ctl<Button>(form, "SupprimerPiecesBtn").PerformClick();
+            Assert.Equal(new[] { gardee.IdPiecesjointe }, Pieces(depense).Select(p => p.IdPiecesjointe));
+            Assert.Equal(new[] { gardee.IdPiecesjointe }, ((IEnumerable<DepensePiecesjointe>)liste.DataSource).Select(p => p.IdPiecesjointe));
             form.Close();
             hote.Hide();
-
-            Assert.Empty(Pieces(depense));
         }
 
         [Fact]

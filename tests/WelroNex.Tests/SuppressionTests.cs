@@ -103,6 +103,25 @@ namespace WelroNex.Tests
             var restent = Lire(() => new EvaluationRepositorie().GetAllEvaluation()).Where(e => e.FkIdEmploye == employe.IdEmploye);
             Assert.Equal(new[] { evaluations[1] }, restent.Select(e => e.IdEvaluation));
             Assert.Equal(new[] { evaluations[1] }, ((IEnumerable<Evaluation>)Ctrl<SfDataGrid>(ucEmpl, "EvaluationDataGrid").DataSource).Select(e => e.IdEvaluation));
+
+            // Issue 19: once the last evaluation of all is gone, Modifier opens no form.
+            foreach (Evaluation autre in Lire(() => new EvaluationRepositorie().GetAllEvaluation()).Where(e => e.IdEvaluation != evaluations[1]))
+            {
+                Ajouter(() => new EvaluationRepositorie().DeleteEvaluation(autre));
+            }
+            ucEmpl.ActualiserControle();
+            choisirEmploye();
+            Cliquer(tableauBord, "SuppEvaluationBtn");
+            Assert.Empty(Lire(() => new EvaluationRepositorie().GetAllEvaluation()));
+            FrmModifEvaluation ouverte = null;
+            using (var minuterie = new Timer { Interval = 200 })
+            {
+                minuterie.Tick += (s, e) => { ouverte = Application.OpenForms.OfType<FrmModifEvaluation>().FirstOrDefault(); ouverte?.Close(); };
+                minuterie.Start();
+                Cliquer(tableauBord, "ModifEvaluationBtn");
+                Application.DoEvents();
+            }
+            Assert.Null(ouverte);
         }
 
         [Fact]
