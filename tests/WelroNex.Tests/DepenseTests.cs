@@ -74,7 +74,7 @@ namespace WelroNex.Tests
             Ctl<TextBox>(frm, "MontantDepTextBox").Text = montant;
         }
 
-        /// <summary>An expense done on the marché's first line, with one attachment.</summary>
+        /// <summary>An expense done on the marché's first line, with the given attachments.</summary>
         static Depense AjouterDepense(Marche marche, string montant, params string[] fichiers)
         {
             var frm = NouvelleFrmDepense();

@@ -116,7 +116,7 @@ namespace WelroNex.Tests
             FrmModifEvaluation ouverte = null;
             using (var minuterie = new Timer { Interval = 200 })
             {
-                minuterie.Tick += (s, e) => { ouverte = Application.OpenForms.OfType<FrmModifEvaluation>().FirstOrDefault(); ouverte?.Close(); };
+                minuterie.Tick += (s, e) => { ouverte = Application.OpenForms.OfType<FrmModifEvaluation>().FirstOrDefault(); if (ouverte != null) { minuterie.Stop(); ouverte.Close(); } };
                 minuterie.Start();
                 Cliquer(tableauBord, "ModifEvaluationBtn");
                 Application.DoEvents();
