@@ -142,9 +142,17 @@ namespace Helpers
         {
             FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
-            byte[] imageData = br.ReadBytes((int)fs.Length);
-            br.Close();
-            fs.Close();
+            byte[] imageData;
+            // The file is closed even when the read throws.
+            try
+            {
+                imageData = br.ReadBytes((int)fs.Length);
+            }
+            finally
+            {
+                br.Close();
+                fs.Close();
+            }
             return imageData;
         }
 

@@ -44,14 +44,14 @@ namespace WelroNex
         }
 
         /// <summary>
-        /// Unlike the other write methods, this one issues a GET and passes the item through the
-        /// query string.
+        /// Unlike the other write methods, this one issues a GET and passes the item's id through
+        /// the query string.
         /// </summary>
         public async Task<int> DeleteCategorieDepense(CategorieDepense item)
         {
             try
             {
-                var response = await clHost.GetAsync($"api/CategorieDepense/DeleteCategorieDepense?item={item}");
+                var response = await clHost.GetAsync($"api/CategorieDepense/DeleteCategorieDepense?item={Uri.EscapeDataString(item.IdCategorieDepense)}");
                 Console.WriteLine(await response.Content.ReadAsStringAsync());
                 return Convert.ToInt32(await response.Content.ReadAsStringAsync());
             }

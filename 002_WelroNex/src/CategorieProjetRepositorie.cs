@@ -39,13 +39,13 @@ namespace WelroNex
         }
 
         /// <summary>
-        /// The request carries no data from the item, so only the route itself reaches the service.
+        /// The request names the category by its id, the only key the service can delete by.
         /// </summary>
         public async Task<int> DeleteCategorieProjet(CategorieProjet item)
         {
             try
             {
-                var response = await clHost.GetAsync("api/CategorieProjet/DeleteCategorieProjet");
+                var response = await clHost.GetAsync("api/CategorieProjet/DeleteCategorieProjet?item=" + Uri.EscapeDataString(item.IdCategorieProjet));
                 return Convert.ToInt32(await response.Content.ReadAsStringAsync());
             }
             catch (Exception e)

@@ -50,10 +50,10 @@ namespace WelroNex
             Employe item = null;
             try
             {
-                // Null arguments become empty strings before escaping, so Uri.EscapeDataString
-                // never receives null. The request has no body, which is why null is passed as the
-                // content.
-                var response = await clHost.PostAsync("api/Employes/GetEmploye?Email="+ Uri.EscapeDataString(Email ?? "")+ "&passWord="+ Uri.EscapeDataString(passWord ?? ""), null);
+                // The email and password travel in the JSON body, not in the URL, so no log or
+                // history of addresses records them.
+                var httpContent = new StringContent(JsonConvert.SerializeObject(new Employe { Email = Email ?? "", MotDePasse = passWord ?? "" }), Encoding.UTF8, "application/json");
+                var response = await clHost.PostAsync("api/Employes/GetEmploye", httpContent);
                 string s = await response.Content.ReadAsStringAsync();
                 item = JsonConvert.DeserializeObject<Employe>(s);
             }

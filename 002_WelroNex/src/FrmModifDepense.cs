@@ -258,7 +258,7 @@ namespace WelroNex
                 return;
             }
             MemoryStream stream = new MemoryStream(Convert.FromBase64String(item.Piecesjointes));
-            if (item.NomPiecesjointe.EndsWith(".pdf"))
+            if (item.NomPiecesjointe.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
             {
                 new FrmPdf(stream).Show();
             }

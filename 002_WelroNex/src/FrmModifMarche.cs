@@ -106,8 +106,15 @@ namespace WelroNex
         }
         private void EnrBtn_Click(object sender, EventArgs e)
         {
-            // Every bound combo must have a selection. With none, SelectedValue is null and
-            // ToString throws.
+            // Every bound combo must have a selection, and the amount and the employee count must
+            // be numbers. Otherwise nothing is written and the user is told so.
+            if (TypeMarcheCbo.SelectedValue == null || TypeEntrepriseCbo.SelectedValue == null || ResponsableCbo.SelectedValue == null
+                || CategorieMarcheCbo.SelectedValue == null || PrioriteCombo.SelectedValue == null || StatutCombo.SelectedValue == null
+                || !double.TryParse(MontantMarcheTextBox.Text, out double montant) || !int.TryParse(NbEmployeTextBox.Text, out int nombreEmployes))
+            {
+                MessageBox.Show("Remplissez chaque liste et saisissez le montant et le nombre d'employés en nombres.", Text);
+                return;
+            }
             _projItem.FkIdTypeMarche = TypeMarcheCbo.SelectedValue.ToString();
             _projItem.NumeroLot = NumLotTextBox.Text;
             _projItem.FkIdEntreprise = TypeEntrepriseCbo.SelectedValue.ToString();
@@ -117,16 +124,16 @@ namespace WelroNex
             _projItem.DatePrevuFinTravaux = ManagerHelper.FormaterDate(DateFinPrevu.Value);
             _projItem.FkIdPriorite = PrioriteCombo.SelectedValue.ToString();
             _projItem.FkIdStatut = StatutCombo.SelectedValue.ToString();
-            // Both conversions use the current culture and throw on empty or non-numeric text.
-            _projItem.MontantMarche = Convert.ToDouble(MontantMarcheTextBox.Text);
-            _projItem.NombreEmployeAffecter = Convert.ToInt32(NbEmployeTextBox.Text);
+            // Both numbers were read in the current culture above.
+            _projItem.MontantMarche = montant;
+            _projItem.NombreEmployeAffecter = nombreEmployes;
             // The state items are in the order of ManagerHelper.EtatProjet.
             _projItem.IntdicateurEtatMarche = IndicEtatProjetCbo.SelectedIndex;
             _projItem.Remarques = RemarqueTextBox.Text;
-            // The editor and all three dates are stamped with the current time. The sync and CRUD
-            // indicators are reset to 0.
+            // The editor and the sync and CRUD dates are stamped with the current time; the
+            // creation date stays. The sync and CRUD indicators are reset to 0.
             _projItem.Producteur = _itemProfil.FkIdEmploye;
-            _projItem.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
+            _projItem.DateCreation = ManagerHelper.FormaterDate(_projItem.DateCreation);
             _projItem.IntdicateurSynchronisation = 0;
             _projItem.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
             _projItem.IndicateurCrudOperation = 0;

@@ -298,9 +298,9 @@ namespace WelroNex
             byte[] convertedBytes = Convert.FromBase64String(itemPieceJointe.Piecesjointes);
             MemoryStream memorystream = new MemoryStream(convertedBytes);
 
-            // The check is case-sensitive, so a name ending in ".PDF" opens in the photo window.
-            // Anything not ending in ".pdf" is treated as an image.
-            if (itemPieceJointe.NomPiecesjointe.EndsWith(".pdf"))
+            // The check ignores case, so ".PDF" opens as a PDF too. Anything not ending in ".pdf"
+            // is treated as an image.
+            if (itemPieceJointe.NomPiecesjointe.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
             {
                 FrmPdf frmPdf = new FrmPdf(memorystream);
                 frmPdf.Show();

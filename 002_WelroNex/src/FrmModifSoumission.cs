@@ -111,19 +111,22 @@ namespace WelroNex
         #region Events
         private void EnrBtn_Click(object sender, EventArgs e)
         {
+            // The owner combo must have a selection and the frequency text must hold an integer.
+            // Otherwise nothing is written and the user is told so.
+            if (MaitreOuvrageCbo.SelectedItem == null || !int.TryParse(FrequenceRappelTextBox.Text, out int frequence))
+            {
+                MessageBox.Show("Choisissez le maître d'ouvrage et saisissez la fréquence du rappel en nombre entier.", Text);
+                return;
+            }
             Soumission soumission = new Soumission();
             // The id is kept so the update targets the existing submission rather than creating a
             // new one.
             soumission.IdSoumission = _currentSoumission.IdSoumission;
-            // With no owner selected, SelectedItem is null and this line throws before anything is
-            // saved.
             soumission.FkIdMaitreOuvrage = (MaitreOuvrageCbo.SelectedItem as Entreprise).IdEntreprise;
             soumission.DateDepotSoumission = ManagerHelper.FormaterDate(DateDepotSoumission.Value);
             soumission.NomSoumission = DescSoumTextBox.Text;
             soumission.Rappel = RappelCheckBox.Checked;
-            // Empty or non-numeric text makes Convert.ToInt32 throw a FormatException, which
-            // aborts the save.
-            soumission.FrequenceRappel = Convert.ToInt32(FrequenceRappelTextBox.Text.ToString());
+            soumission.FrequenceRappel = frequence;
             soumission.UniteRappel = UniteRappelCbo.Text.ToString();
             soumission.SoumissionRemporte = SoumissionRemporteCBox.Checked;
             soumission.ListesDocumentsSoumission = ListeDocumentTxt.Text;

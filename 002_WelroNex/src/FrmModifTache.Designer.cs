@@ -216,6 +216,12 @@ namespace WelroNex
 
         private void EnrBtn_Click(object sender, EventArgs e)
         {
+            // A task needs its priority, status and responsible.
+            if (PrioriteCbo.SelectedItem == null || StatutCbo.SelectedItem == null || EmplCbo.SelectedItem == null)
+            {
+                MessageBox.Show("Choisissez la priorité, le statut et le responsable de la tâche.", Text);
+                return;
+            }
             try
             {
                 var tachItem = new Tache();
@@ -231,7 +237,8 @@ namespace WelroNex
                 tachItem.Etat = EtatTacheCheckBox.Checked;
                 tachItem.Remarques = RemText.Text;
                 tachItem.Producteur = _itemProfil.FkIdEmploye;
-                tachItem.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
+                // The task keeps the creation date it was stored with.
+                tachItem.DateCreation = _tacheItems.FirstOrDefault(i => i.IdTache == _CurrentTache.FkIdTache)?.DateCreation ?? ManagerHelper.FormaterDate(DateTime.Now);
                 tachItem.IntdicateurSynchronisation = 0;
                 tachItem.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
                 tachItem.IndicateurCrudOperation = 0;
@@ -241,7 +248,9 @@ namespace WelroNex
                 result.Wait();
                 if (result.Result > 0)
                 {
-
+                    // The first combination updates the edited assignment and keeps its progress;
+                    // each other one is added as a new assignment, as FrmTache does.
+                    bool premiere = true;
                     foreach (var item in EmpListView.CheckedItems)
                     {
                         var itemTu = new TacheUser();
@@ -261,22 +270,31 @@ namespace WelroNex
                         {
                             foreach (var val in DetailMarcheListView.CheckedItems)
                             {
-                                itemTu.IdTacheUser = _CurrentTache.IdTacheUser;
+                                itemTu.IdTacheUser = premiere ? _CurrentTache.IdTacheUser : ManagerHelper.GenereId();
+                                itemTu.PourcentageExecutionTache = premiere ? _CurrentTache.PourcentageExecutionTache : 0;
                                 itemTu.FkIdMarche = ((DetailMarche)val).FkIdMarche;
                                 itemTu.fkIdDetailMarche = ((DetailMarche)val).IdDetailMarche;
-                                Task.Run(() => _tacheUserRepositoriecontext.UpdateTacheUser(itemTu)).Wait();
+                                Task.Run(() => premiere ? _tacheUserRepositoriecontext.UpdateTacheUser(itemTu) : _tacheUserRepositoriecontext.AddTacheUser(itemTu)).Wait();
+                                premiere = false;
                             }
                         }
 
                         if (AutreRadioBtn.Checked == true)
                         {
-                            itemTu.IdTacheUser = _CurrentTache.IdTacheUser;
+                            itemTu.IdTacheUser = premiere ? _CurrentTache.IdTacheUser : ManagerHelper.GenereId();
+                            itemTu.PourcentageExecutionTache = premiere ? _CurrentTache.PourcentageExecutionTache : 0;
                             itemTu.AutreDescription = AutreDescText.Text;
-                            Task.Run(() => _tacheUserRepositoriecontext.UpdateTacheUser(itemTu)).Wait();
+                            Task.Run(() => premiere ? _tacheUserRepositoriecontext.UpdateTacheUser(itemTu) : _tacheUserRepositoriecontext.AddTacheUser(itemTu)).Wait();
+                            premiere = false;
                         }
 
 
                     }
+                }
+                else
+                {
+                    MessageBox.Show("La tâche n'a pas été modifiée.", Text);
+                    return;
                 }
                 Close();
                 return;
@@ -284,6 +302,7 @@ namespace WelroNex
             catch (Exception exception)
             {
                 var str = exception.Message;
+                MessageBox.Show(str, Text);
                 return;
             }
         }

@@ -82,10 +82,15 @@ namespace WelroNex
                 var updateAction = Task.Run(async () => await this._realisationMarcheRepositoriecontext.
                 UpdateRealisationMarche(item));
                 updateAction.Wait();
-                this.Close();
+                // The form closes only once the update is stored; otherwise the user is told.
+                if (updateAction.Result > 0)
+                    this.Close();
+                else
+                    MessageBox.Show("La réalisation n'a pas été modifiée.", Text);
             }
-            catch (Exception)
+            catch (Exception exception)
             {
+                MessageBox.Show(exception.Message, Text);
             }
         }
 

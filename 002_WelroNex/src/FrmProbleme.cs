@@ -56,13 +56,16 @@ namespace WelroNex
 
         private void EnreBtn_Click(object sender, EventArgs e)
         {
-
+            // A problem needs a contract and a line.
+            if (ProjetCbo.SelectedValue == null || DetailMarcheCbo.SelectedValue == null)
+            {
+                MessageBox.Show("Choisissez le marché et la ligne du problème.", Text);
+                return;
+            }
             Probleme item = new Probleme();
             // Kept in a local because the attachments must carry this same id as FkIdProbleme.
             string idProbleme = ManagerHelper.GenereId();
             item.IdProbleme = idProbleme;
-            // Needs a contract and a line to be chosen. With no selection, SelectedValue is null
-            // and ToString throws.
             item.FkIdMarche = ProjetCbo.SelectedValue.ToString();
             item.FkIdDetailMarche = DetailMarcheCbo.SelectedValue.ToString();
             item.DateProbleme = ManagerHelper.FormaterDate(DateProbleme.Value);
@@ -167,6 +170,8 @@ namespace WelroNex
         private void PiecesJonteBtn_Click(object sender, EventArgs e)
         {
             PicesJointesRichTextBox.Clear();
+            // The files go with the text, so a cancelled dialog leaves no hidden attachment.
+            PiecesJointes = new List<string>();
         
             if (PiecesJointesDialog.ShowDialog() == DialogResult.OK)
             {
@@ -174,7 +179,7 @@ namespace WelroNex
                 PiecesJointes = PiecesJointesDialog.FileNames.ToList();
                 foreach(var item in PiecesJointes)
                 {
-                    PicesJointesRichTextBox.AppendText(item);
+                    PicesJointesRichTextBox.AppendText(item + Environment.NewLine);
                 }
             }
         }

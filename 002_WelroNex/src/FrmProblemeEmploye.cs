@@ -126,9 +126,10 @@ namespace WelroNex
 
         private void PiecesJonteBtn_Click(object sender, EventArgs e)
         {
-            // The box is cleared before the dialog opens, so cancelling leaves it empty rather
-            // than showing the previous selection.
+            // The box and the files are cleared before the dialog opens, so cancelling leaves no
+            // attachment rather than the previous selection.
             PicesJointesRichTextBox.Clear();
+            PiecesJointes = new List<string>();
             if (PiecesJointesDialog.ShowDialog() == DialogResult.OK)
             {
                 // The dialog allows multiple selection, so FileNames can hold several paths, and
@@ -136,7 +137,7 @@ namespace WelroNex
                 PiecesJointes = PiecesJointesDialog.FileNames.ToList();
                 foreach (var file in PiecesJointes)
                 {
-                    PicesJointesRichTextBox.AppendText(file);
+                    PicesJointesRichTextBox.AppendText(file + Environment.NewLine);
                 }
             }
         }
@@ -146,13 +147,17 @@ namespace WelroNex
         private void PiecesJointesLIsteView_SelectionChanged(object sender, Syncfusion.WinForms.ListView.Events.ItemSelectionChangedEventArgs e)
         {
             PieceJointeProbleme pieceJointeProbleme = (PiecesJointesLIsteView.SelectedItem as PieceJointeProbleme);
+            // A cleared selection has no attachment to show.
+            if (pieceJointeProbleme == null)
+            {
+                return;
+            }
             // The attachment content is held as a Base64 string and decoded into bytes for the
             // viewer. Malformed text makes Convert throw FormatException.
             var BITmp = Convert.FromBase64String(pieceJointeProbleme.Piecesjointes);
             System.IO.MemoryStream stream = new System.IO.MemoryStream(BITmp);
-            // string.EndsWith with one argument compares case-sensitively, so a name ending in
-            // ".PDF" goes to the photo viewer.
-            if (pieceJointeProbleme.NomPiecesjointe.EndsWith(".pdf"))
+            // The extension is compared in any case, so a name ending in ".PDF" opens as a PDF.
+            if (pieceJointeProbleme.NomPiecesjointe.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
             {
                 FrmPdf frmPdf = new FrmPdf(stream);
                 frmPdf.Show();

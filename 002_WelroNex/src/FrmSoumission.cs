@@ -110,7 +110,12 @@ namespace WelroNex
         private void EnrBtn_Click(object sender, EventArgs e)
         {
             // The owner combo must have a selection and the frequency text must hold an integer.
-            // Both are read while building the submission, before anything is written.
+            // Otherwise nothing is written and the user is told so.
+            if (MaitreOuvrageCbo.SelectedItem == null || !int.TryParse(FrequenceRappelTextBox.Text, out int frequence))
+            {
+                MessageBox.Show("Choisissez le maître d'ouvrage et saisissez la fréquence du rappel en nombre entier.", Text);
+                return;
+            }
             Soumission soummissionItem = new Soumission();
             // ID SOUMISSION
             soummissionItem.IdSoumission = ManagerHelper.GenereId();
@@ -123,7 +128,7 @@ namespace WelroNex
             // RAPPEL
             soummissionItem.Rappel = RappelCheckBox.Checked;
             //FREQUENCE RAPPEL
-            soummissionItem.FrequenceRappel = Convert.ToInt32(FrequenceRappelTextBox.Text.ToString());
+            soummissionItem.FrequenceRappel = frequence;
             // UNITE RAPPEL
             soummissionItem.UniteRappel = UniteRappelCbo.Text.ToString();
             // SOUMISSION REMPORTE

@@ -128,6 +128,12 @@ namespace WelroNex
 
         private void EnrBtn_Click(object sender, EventArgs e)
         {
+            // A task needs its priority, status and responsible.
+            if (PrioriteCbo.SelectedItem == null || StatutCbo.SelectedItem == null || EmplCbo.SelectedItem == null)
+            {
+                MessageBox.Show("Choisissez la priorité, le statut et le responsable de la tâche.", Text);
+                return;
+            }
             try
             {
                 var tachItem = new Tache();
@@ -209,6 +215,7 @@ namespace WelroNex
             catch (Exception exception)
             {
                 var str = exception.Message;
+                MessageBox.Show(str, Text);
             }
         }
 

@@ -52,9 +52,8 @@ namespace WelroNex
         {
             try
             {
-                // Interpolating item calls its ToString(), so the query string carries whatever
-                // that returns, not a JSON body as in AddPriorite. The value is not URL-encoded.
-                HttpResponseMessage response = await clHost.GetAsync($"api/Priorite/DeletePriorite?item={item}");
+                // The query string names the priority by its id, not a JSON body as in AddPriorite.
+                HttpResponseMessage response = await clHost.GetAsync($"api/Priorite/DeletePriorite?item={Uri.EscapeDataString(item.IdPriorite)}");
                 return Convert.ToInt32(await response.Content.ReadAsStringAsync());
             }
             catch (Exception ex)

@@ -25,8 +25,8 @@ namespace WelroNex
         static void Main()
         {
             
-            // An exception thrown during start-up or from the message loop ends up here. Main then
-            // returns and the process exits without showing anything.
+            // An exception thrown during start-up or from the message loop ends up here. Its message
+            // is shown and the process exits with code 1.
             try
             {
                 // These two calls must come before any form or control is created. Windows Forms
@@ -47,6 +47,8 @@ namespace WelroNex
             catch(Exception e)
             {
                 var ss = e.Message;
+                MessageBox.Show(ss, "WelroNex");
+                Environment.ExitCode = 1;
             }
         }
 

@@ -48,9 +48,9 @@ namespace WelroNex
         {
             try
             {
-                // Delete uses GET with item's ToString() placed unencoded in the query, unlike add
-                // and update which send JSON.
-                HttpResponseMessage response = await clHost.GetAsync($"api/Statut/DeleteStatut?item={item}");
+                // Delete uses GET with the item's id in the query, unlike add and update which send
+                // JSON.
+                HttpResponseMessage response = await clHost.GetAsync($"api/Statut/DeleteStatut?item={Uri.EscapeDataString(item.IdStatut)}");
 
                 return Convert.ToInt32(await response.Content.ReadAsStringAsync());
             }

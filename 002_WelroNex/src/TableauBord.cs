@@ -164,8 +164,8 @@ namespace WelroNex
 
         /// <summary>
         /// Applies the access rights of the logged-in profile. Each entry of FkIdFunctions is read
-        /// as "code;value", for example "5;x". Only entries that split into exactly two parts are
-        /// used; any other entry is skipped. The code must equal "1" to "8" exactly, so " 5" or
+        /// as "code;value", for example "5;true". Only entries that split into exactly two parts
+        /// and whose value is "true" are used; any other entry is skipped. The code must equal "1" to "8" exactly, so " 5" or
         /// "05" match nothing.
         /// </summary>
         private void FonctionTableau()
@@ -175,7 +175,7 @@ namespace WelroNex
                 // A right with no ';' gives one part, and a right with two ';' gives three. Both
                 // fail the count check below and are ignored.
                 List<string> values = droit.Split(';').ToList();
-                if (values.Count == 2)
+                if (values.Count == 2 && values.ElementAt(1).Equals("true"))
                 {
                     // Code "1" unlocks every tab at once, so the codes after it cannot take
                     // anything back. They can only enable.
@@ -242,8 +242,8 @@ namespace WelroNex
         }
 
         /// <summary>
-        /// Enables every area tab no matter what droit holds. The dashboard tab is not in this list
-        /// because it is never disabled.
+        /// Enables every area tab; FonctionTableau calls it only for a "true" right. The dashboard
+        /// tab is not in this list because it is never disabled.
         /// </summary>
         public void GestionnaireActiverDeactiver(string droit)
         {
@@ -274,7 +274,7 @@ namespace WelroNex
         }
 
         /// <summary>
-        /// Only the accounting tab is switched on here. droit is not read.
+        /// Only the accounting tab is switched on here; FonctionTableau calls it only for a "true" right.
         /// </summary>
         public void ComptabiliteActiverDeactiver(string droit)
         {
@@ -474,7 +474,8 @@ namespace WelroNex
         private void LoadGestionProjet()
         {
             PanelPrincipale.Controls.Clear();
-            // The handler is attached again on every call to this method.
+            // Detached first, so the handler stays attached once however often this runs.
+            ucGesProj.Eventmanager -= GestionProjet_Event;
             ucGesProj.Eventmanager += GestionProjet_Event;
             DetailMarcheToolStrip.Enabled = false;
             ProblemeToolStrip.Enabled = false;
@@ -606,17 +607,16 @@ namespace WelroNex
         }
 
         /// <summary>
-        /// Opens the evaluation dialog, then refreshes the project view instead of the employee
-        /// view.
+        /// Opens the evaluation dialog, then refreshes the employee view.
         /// </summary>
         private void ModifEmpBtn_Click(object sender, EventArgs e)
         {
             FrmEvaluationEmploye ajoutEval = new FrmEvaluationEmploye(_evalRepositoriecontext, _employesRepositoriecontext, _projetRepositoriecontext, _soummissionRepositoriecontext, _itemProfil);
             ajoutEval.ShowDialog();
 
-            if (ucGesProj != null)
+            if (ucEmpl != null)
             {
-                ucGesProj.ActualiserControle();
+                ucEmpl.ActualiserControle();
             }
         }
 
@@ -1033,7 +1033,7 @@ namespace WelroNex
         /// </summary>
         private void ModifTacheBtn_Click(object sender, EventArgs e)
         {
-            if (ucTa.currentTacheUser!= null)
+            if (ucTa != null && ucTa.currentTacheUser!= null)
             {
                 FrmModifTache modificationTacheDialog = new FrmModifTache(
                     ucTa.currentTacheUser,

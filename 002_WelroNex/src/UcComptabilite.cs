@@ -134,6 +134,8 @@ namespace WelroNex
 
             var L = depItems.Where(i => CurrentEmploye != null && i.FkIdEmployes == CurrentEmploye.IdEmploye).ToList();
             AllUserDepenseDataGrid.DataSource = L;
+            // With no expense shown, none is current.
+            currentDepenseView = null;
             if (L.Count > 0)
             {
                 AllUserDepenseDataGrid.SelectedIndex = 0;
@@ -144,14 +146,20 @@ namespace WelroNex
 
         /// <summary>
         /// This handler is attached to both EmployesListView and EmployeListeView, but it always
-        /// reads EmployeListeView. Switching employee reloads the unfiltered list, whichever option
-        /// is checked.
+        /// reads EmployeListeView. Switching employee reloads the list through the checked option.
         /// </summary>
         private void EmployesListView_SelectionChanged(object sender, ItemSelectionChangedEventArgs e)
         {
 
             CurrentEmploye = EmployeListeView.SelectedItem as Employe;
-            LoadUserDepenseGrid();
+            if (DepEffectiveRadioBtn.Checked)
+                DepEffectiveRadioBtn_CheckChanged(sender, e);
+            else if (DemandeAccepterRadioBtn.Checked)
+                DemandeAccepterRadioBtn_CheckChanged(sender, e);
+            else if (DemandeDepRadioBtn.Checked)
+                DemandeDepRadioBtn_CheckChanged(sender, e);
+            else
+                LoadUserDepenseGrid();
 
         }
 
@@ -170,6 +178,9 @@ namespace WelroNex
         {
             var L = e.DataRow;
             var item = L.RowData as Depense;
+            // Header rows carry no expense and keep the grid's own text.
+            if (item == null)
+                return;
             if (e.Column.MappingName == "ProjetCol")
             {
                 var prj = projetItems.Find(i => i.IdMarche == item.FkIdMarche);
@@ -220,6 +231,8 @@ namespace WelroNex
                 // completed.
                 var L = depItems.Where(i => CurrentEmploye != null && i.FkIdEmployes == CurrentEmploye.IdEmploye && i.Effectuer == true).ToList();
                 AllUserDepenseDataGrid.DataSource = L;
+                // With no expense shown, none is current.
+                currentDepenseView = null;
                 if (L.Count > 0)
                 {
                     AllUserDepenseDataGrid.SelectedIndex = 0;
@@ -264,6 +277,8 @@ namespace WelroNex
                 // the status columns.
                 var L = depItems.Where(i => CurrentEmploye != null && i.FkIdEmployes == CurrentEmploye.IdEmploye && i.Accepter == true).ToList();
                 AllUserDepenseDataGrid.DataSource = L;
+                // With no expense shown, none is current.
+                currentDepenseView = null;
                 if (L.Count > 0)
                 {
                     AllUserDepenseDataGrid.SelectedIndex = 0;
@@ -288,6 +303,8 @@ namespace WelroNex
                 // request flag among the status columns.
                 var L = depItems.Where(i => CurrentEmploye != null && i.FkIdEmployes == CurrentEmploye.IdEmploye && i.DemandeDepense == true).ToList();
                 AllUserDepenseDataGrid.DataSource = L;
+                // With no expense shown, none is current.
+                currentDepenseView = null;
                 if (L.Count > 0)
                 {
                     AllUserDepenseDataGrid.SelectedIndex = 0;

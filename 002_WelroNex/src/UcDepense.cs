@@ -130,7 +130,9 @@ namespace WelroNex
             // Deletes each cached expense whose IdDepense matches the current view. Its
             // attachments are deleted only when the repository reports at least one affected row.
             // The cached lists are not updated here, so ActualiserControle must run before the
-            // grid reflects the deletion.
+            // grid reflects the deletion. With no expense shown, nothing is deleted.
+            if (currentDepenseView == null)
+                return;
             foreach (Depense item in depItems.Where(i => i.IdDepense == currentDepenseView.IdDepense).ToList())
             {               
                 Task<int> DeleteDepTask = Task.Run(() =>
@@ -175,8 +177,15 @@ namespace WelroNex
         private void ProjetListView_SelectionChanged(object sender, ItemSelectionChangedEventArgs e)
         {
             Marche item = ProjetListView.SelectedItem as Marche;
-            // Always reloads the completed-expense view, whichever filter radio button is checked.
-            LoadDepenseData(item);
+            // Reloads the view of the checked filter radio button.
+            if (DemandeAccepterRadioBtn.Checked)
+                DemandeAccepterRadioBtn_CheckChanged(sender, e);
+            else if (DemandeDepRadioBtn.Checked)
+                DemandeDepRadioBtn_CheckChanged(sender, e);
+            else if (TouteDepRadioBtn.Checked)
+                TouteDepRadioBtn_CheckChanged(sender, e);
+            else
+                LoadDepenseData(item);
         }
 
         /// <summary>
@@ -188,9 +197,11 @@ namespace WelroNex
             byte[] imageBytes = Convert.FromBase64String(base64String);
             using (var ms = new MemoryStream(imageBytes, 0, imageBytes.Length))
             {
-                // Convert byte[] to Image
-                Image image = Image.FromStream(ms, true);
-                return image;
+                // Convert byte[] to Image; the copy no longer needs the stream, which is closed here.
+                using (Image image = Image.FromStream(ms, true))
+                {
+                    return new Bitmap(image);
+                }
             }
         }
 
@@ -214,7 +225,9 @@ namespace WelroNex
         private void DepensesDataGrid_CellClick(object sender, CellClickEventArgs e)
         {
             // Every cell click, including on any column, makes the clicked row the expense that
-            // SupprimerDepense will delete.
+            // SupprimerDepense will delete. Header cells carry no expense and change nothing.
+            if (!(e.DataRow.RowData is Depense))
+                return;
             currentDepenseView = e.DataRow.RowData as Depense;
             List<DepensePiecesjointe> depPieceItemsFilters = new List<DepensePiecesjointe>();            
             // Attachments are matched to expenses by FkIdDepense against the cached list loaded at
@@ -234,17 +247,16 @@ namespace WelroNex
             Byte[] bytes = Convert.FromBase64String(item.Piecesjointes);
              // The stream is handed to the viewer form and is not disposed in this method.
              MemoryStream stream = new MemoryStream(bytes);
-            // EndsWith is case-sensitive and ordinal-culture dependent, so a name ending in ".PDF"
-            // opens in the photo viewer.
-            if (item.NomPiecesjointe.EndsWith(".pdf"))
+            // The extension is compared in any case, so a name ending in ".PDF" opens as a PDF.
+            if (item.NomPiecesjointe.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
             {
-                FrmPdf frmPdf = new FrmPdf(stream);
-                frmPdf.ShowDialog();
+                using (FrmPdf frmPdf = new FrmPdf(stream))
+                    frmPdf.ShowDialog();
             }
             else
             {
-                FrmPhoto frm = new FrmPhoto(stream);
-                frm.ShowDialog();
+                using (FrmPhoto frm = new FrmPhoto(stream))
+                    frm.ShowDialog();
             }
             
 
@@ -263,8 +275,7 @@ namespace WelroNex
             filteredDep = filteredDep.Where(a => a.Effectuer == true).ToList();
             DepensesDataGrid.DataSource = filteredDep;
 
-            // With no matching expense the attachment list is cleared, but currentDepenseView
-            // keeps the expense selected before.
+            // With no matching expense the attachment list is cleared and no expense is current.
             if (filteredDep.Count > 0)
             {
                 // Selecting row 0 makes CurrentItem point at the first filtered expense, which
@@ -281,6 +292,7 @@ namespace WelroNex
             else
             {
                 PiecesJointesLIsteView.DataSource = null;
+                currentDepenseView = null;
             }
 
             //show columns
@@ -330,6 +342,7 @@ namespace WelroNex
                 else
                 {
                     PiecesJointesLIsteView.DataSource = null;
+                    currentDepenseView = null;
                 }
 
                 //Hides columns
@@ -371,6 +384,7 @@ namespace WelroNex
                 else
                 {
                     PiecesJointesLIsteView.DataSource = null;
+                    currentDepenseView = null;
                 }
 
                 //Hides columns
@@ -407,6 +421,7 @@ namespace WelroNex
                 else
                 {
                     PiecesJointesLIsteView.DataSource = null;
+                    currentDepenseView = null;
                 }
 
                 //show columns

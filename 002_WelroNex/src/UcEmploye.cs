@@ -297,6 +297,9 @@ namespace WelroNex
             var row = e.DataRow;
             // Get RowData for the particular DataRow
             var data = row.RowData as Evaluation;
+            // Header rows carry no evaluation and keep the grid's own text.
+            if (data == null)
+                return;
 
             // ProjetCol and EmployeCol have no matching property on Evaluation, so their text is
             // filled in here from the foreign keys on each draw.

@@ -119,15 +119,14 @@ namespace WelroNex
         private void LoadMarcheDataGrid()
         {
             // The filter reads _CurentEntrepriseItem, so it must be set before this runs. With no
-            // company selected, the cast in the selection handler yields null and this line
-            // throws.
-            MarcheDataGrid.DataSource = _marcheItems.Where(i => i.FkIdEntreprise == _CurentEntrepriseItem.IdEntreprise).ToList();
+            // company selected, the grid is empty.
+            MarcheDataGrid.DataSource = _marcheItems.Where(i => _CurentEntrepriseItem != null && i.FkIdEntreprise == _CurentEntrepriseItem.IdEntreprise).ToList();
         }
         private void LoadSoumissionDataGrid()
         {
             // Bids are matched on FkIdMaitreOuvrage, the company that commissioned them, not on
             // FkIdEntreprise.
-            SoumissionDataGrid.DataSource = _soummiItems.Where(i => i.FkIdMaitreOuvrage == _CurentEntrepriseItem.IdEntreprise).ToList();
+            SoumissionDataGrid.DataSource = _soummiItems.Where(i => _CurentEntrepriseItem != null && i.FkIdMaitreOuvrage == _CurentEntrepriseItem.IdEntreprise).ToList();
         }
      
         private void EntrepriseListView_SelectionChanged(object sender, Syncfusion.WinForms.ListView.Events.ItemSelectionChangedEventArgs e)

@@ -144,9 +144,8 @@ namespace WelroNex
         {
           // Only entries whose FkIdEmployes equals the selected employee's IdEmploye are shown.
           // This runs from the constructor after LoadEmployeData, which sets CurrentEmpl only when
-          // EmplItems is not empty; with no employees, CurrentEmpl stays null and this line
-          // throws.
-          var Listeitem =  FeuilleTempItems.Where(i => i.FkIdEmployes == CurrentEmpl.IdEmploye).ToList();
+          // EmplItems is not empty; with no employee selected, the grid is empty.
+          var Listeitem =  FeuilleTempItems.Where(i => CurrentEmpl != null && i.FkIdEmployes == CurrentEmpl.IdEmploye).ToList();
 
                 FeuilleTempDataGrid.DataSource = Listeitem;
                 
@@ -168,8 +167,7 @@ namespace WelroNex
         /// </summary>
         private void EmploteListView_SelectionChanged(object sender, ItemSelectionChangedEventArgs e)
         {
-            // SelectedItem may be null when the selection is cleared, and the filter below would
-            // then throw on CurrentEmpl.
+            // SelectedItem may be null when the selection is cleared; the grid is then empty.
             CurrentEmpl = EmploteListView.SelectedItem as Employe;
             LoadFeuilleDataGrid();
         }

@@ -98,13 +98,14 @@ namespace WelroNex
             currentProjet = ProjetListView.SelectedItem as Marche;
         }
         /// <summary>
-        /// Does the same reload as LoadAllControlData, then refreshes every tab for the selected
-        /// contract.
+        /// Does the same reload as LoadAllControlData, under the state filter the combo shows, then
+        /// refreshes every tab for the selected contract.
         /// </summary>
         public void ActualiserControle()
         {
             LoadData();
-            LoadProjetData("Ouvert");
+            // Keeps the state filter the combo shows; "Ouvert" until one is chosen.
+            LoadProjetData(EtatProjetCbo.SelectedIndex == -1 ? "Ouvert" : EtatProjetCbo.Text.Trim());
             currentProjet = ProjetListView.SelectedItem as Marche;
             LoadSelectProjectData();
         }
@@ -257,8 +258,9 @@ namespace WelroNex
                 ProblemeDataGrid.SelectedIndex = 0;
                 ProblemeDataGrid.SelectedItem = 0;
                 // With no problems for this contract, currentProblemeView is null and the
-                // attachment list keeps its previous content.
+                // attachment list is emptied.
                 currentProblemeView = (Probleme)ProblemeDataGrid.CurrentItem;
+                this.PiecesJointesProblemeLIsteView.DataSource = null;
                 if (currentProblemeView != null)
                 {
                     // Only the attachments of the first problem are shown until another row is
@@ -401,8 +403,8 @@ namespace WelroNex
         }
 
         /// <summary>
-        /// Clears the header fields and the line item and problem grids. The progress grid and the
-        /// attachment list are not cleared here.
+        /// Clears the header fields, the company, the line item, problem and progress grids and the
+        /// attachment list.
         /// </summary>
         private void UcResetText()
         {
@@ -419,6 +421,9 @@ namespace WelroNex
             this.RemarqueTextBox.ResetText();
             DetailMarcheDataGrid.DataSource = null;
             this.ProblemeDataGrid.DataSource = null;
+            this.EntrepriseCbo.SelectedIndex = -1;
+            this.RelalisationDataGrid.DataSource = null;
+            this.PiecesJointesProblemeLIsteView.DataSource = null;
         }
 
         private void GestionProjetTab_SelectedIndexChanged(object sender, EventArgs e)
@@ -471,9 +476,9 @@ namespace WelroNex
             // FormatException on malformed input.
             byte[] bytes = System.Convert.FromBase64String(item.Piecesjointes);
             MemoryStream s = new MemoryStream(bytes);
-            // The check is case-sensitive: only names ending in lowercase ".pdf" open in FrmPdf,
-            // and every other name is handed to FrmPhoto.
-            if (item.NomPiecesjointe.EndsWith(".pdf"))
+            // The check ignores case: names ending in ".pdf" or ".PDF" open in FrmPdf, and every
+            // other name is handed to FrmPhoto.
+            if (item.NomPiecesjointe.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
             {
 
                 // The stream is passed to the viewer form and is not disposed here.

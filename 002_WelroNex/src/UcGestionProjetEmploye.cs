@@ -58,6 +58,11 @@ namespace WelroNex
 			, IDepensePiecesjointeRepositorie DepPiecesJointesContext, AccesEmploye itemProfil)
 		{
 			InitializeComponent();
+			_projetRepositoriecontext = projetRepositoriecontext;
+			_DetailMarcheRepositoriecontext = DetailMarcheRepositoriecontext;
+			_depenseRepositoriecontext = depenseRepositoriecontext;
+			_DepPiecesJointesContext = DepPiecesJointesContext;
+			_itemProfil = itemProfil;
 
 		}
 

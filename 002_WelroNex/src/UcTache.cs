@@ -113,12 +113,13 @@ namespace WelroNex
 
         /// <summary>
         /// Rebinds the grid to the current filtered list; the first row becomes current so
-        /// currentTacheUser is never left pointing at another employee's task when rows exist. With
-        /// zero rows, currentTacheUser keeps its old value.
+        /// currentTacheUser is never left pointing at another employee's task. With zero rows,
+        /// currentTacheUser is null.
         /// </summary>
         private void LoadTacheViewData()
         {
             this.TacheUserDataGrid.DataSource = CurrentTacheUserItems;
+            currentTacheUser = null;
 
             if (this.CurrentTacheUserItems.Count > 0)
             {
@@ -154,10 +155,9 @@ namespace WelroNex
 
         private void UserListView_SelectionChanged(object sender, ItemSelectionChangedEventArgs e)
         {
-            // SelectedItem can be null when the selection is cleared, and the filter then
-            // dereferences it.
+            // SelectedItem can be null when the selection is cleared; no task is then listed.
             this._selecEmploye = UserListView.SelectedItem as Employe;
-            this.CurrentTacheUserItems = TacheUserItems.Where(i => i.FkIdEmploye == this._selecEmploye.IdEmploye).ToList();
+            this.CurrentTacheUserItems = TacheUserItems.Where(i => this._selecEmploye != null && i.FkIdEmploye == this._selecEmploye.IdEmploye).ToList();
 
             LoadTacheViewData();
         }
@@ -178,6 +178,9 @@ namespace WelroNex
         {
             var row = e.DataRow;
             var ro = row.RowData as TacheUser;
+            // Header rows carry no assignment and keep the grid's own text.
+            if (ro == null)
+                return;
             if (e.Column.MappingName == "NomEmployeResponsable")
             {
                 var emp = _listEmploye.Find(i => i.IdEmploye == ro.FkIdEmployeResponsable);

@@ -407,10 +407,8 @@ namespace WelroNex
             PdfGraphics graphics = pdfDoc.Pages.Add().Graphics;
             PdfBitmap bitmap = new PdfBitmap(stream);
             graphics.DrawImage(bitmap, 0, 0);
-            // The name has second precision and no extension, e.g. imageToPdf_2024_3_7_9_5_2. Two
-            // calls within the same second produce the same path. DateTime.Now is also read once
-            // per part, so a change of second between reads can mix timestamps.
-            string filename = $@"{Path.Combine(Path.GetTempPath(), $"imageToPdf_{DateTime.Now.Year}_{DateTime.Now.Month}_{DateTime.Now.Day}_{DateTime.Now.Hour}_{DateTime.Now.Minute}_{DateTime.Now.Second}")}";
+            // Each call gets its own name with a .pdf extension, so no export overwrites another.
+            string filename = $@"{Path.Combine(Path.GetTempPath(), $"imageToPdf_{Guid.NewGuid()}.pdf")}";
 
             pdfDoc.Save(filename);
             // Passing true also disposes the document after saving.

@@ -86,22 +86,19 @@ namespace WelroNex
         }
 
         /// <summary>
-        /// Column 4 of every row gets the details of this one project. After a project is picked in
-        /// any row, all rows list that project's details.
+        /// Column 4 of the given row gets the details of this one project; the other rows keep
+        /// their own project's details.
         /// </summary>
-        void LoadDetailMarcheData(string idMarche)
+        void LoadDetailMarcheData(string idMarche, int ligne)
         {
             var RsDetailMarche = Task.Run(() => _detailMarcheRepositoriecontext.GetAllDetailMarches());
             RsDetailMarche.Wait();
 
             var rsFilter = RsDetailMarche.Result.Where(i => i.FkIdMarche == idMarche).ToList();
 
-            for (int i = 1; i <= FeuilleTempsGridControl.RowCount; i++)
-            {
-                FeuilleTempsGridControl[i, 4].DataSource = rsFilter;
-                FeuilleTempsGridControl[i, 4].DisplayMember = "Designation";
-                FeuilleTempsGridControl[i, 4].ValueMember = "IdDetailMarche";
-            }
+            FeuilleTempsGridControl[ligne, 4].DataSource = rsFilter;
+            FeuilleTempsGridControl[ligne, 4].DisplayMember = "Designation";
+            FeuilleTempsGridControl[ligne, 4].ValueMember = "IdDetailMarche";
         }
 
         void LoadEmployeData()
@@ -176,10 +173,16 @@ namespace WelroNex
 
         /// <summary>
         /// Saves the entries one at a time and closes only once every row is stored. If one fails,
-        /// the rows before it remain saved and the form stays open.
+        /// the rows before it remain saved, the form stays open and the user is told.
         /// </summary>
         private void EnrBtn_Click(object sender, EventArgs e)
         {
+            // Each entry is saved under the chosen approver.
+            if (ChefProjetCbo.SelectedItem == null)
+            {
+                MessageBox.Show("Choisissez le responsable de la feuille de temps.", Text);
+                return;
+            }
             try
             {
                 foreach (var item in GetFeuilleTemps())
@@ -187,12 +190,18 @@ namespace WelroNex
                     var RsAddFeuilleTemps = Task.Run(() => _feuilleTempsRepositoriecontext.AddFeuilleTemps(item));
                     RsAddFeuilleTemps.Wait();
                     int retour = RsAddFeuilleTemps.Result;
+                    if (retour <= 0)
+                    {
+                        MessageBox.Show("Une ligne de la feuille de temps n'a pas été enregistrée.", Text);
+                        return;
+                    }
                 }
                 Close();
             }
             catch (Exception ex)
             {
                 string message = ex.Message;
+                MessageBox.Show(message, Text);
             }
             
         }
@@ -208,7 +217,7 @@ namespace WelroNex
             if (currentCell.ColIndex == 3)
             {
                 string idMarche = FeuilleTempsGridControl[currentCell.RowIndex, 3].CellValue.ToString();
-                LoadDetailMarcheData(idMarche);
+                LoadDetailMarcheData(idMarche, currentCell.RowIndex);
             }
         }
         /// <summary>
@@ -241,6 +250,9 @@ namespace WelroNex
 
                     FeuilleTempsGridControl[currentCell.RowIndex, 4].Enabled = false;
                     FeuilleTempsGridControl[currentCell.RowIndex, 4].BackColor = System.Drawing.Color.Orange;
+                    // A disabled project and detail hold nothing, so nothing of them is saved.
+                    FeuilleTempsGridControl[currentCell.RowIndex, 3].CellValue = "";
+                    FeuilleTempsGridControl[currentCell.RowIndex, 4].CellValue = "";
                 }
                 if (LiaisonDepense.Marche.ToString() == valeur)
                 {
@@ -260,6 +272,9 @@ namespace WelroNex
 
                     FeuilleTempsGridControl[currentCell.RowIndex, 4].Enabled = false;
                     FeuilleTempsGridControl[currentCell.RowIndex, 4].BackColor = System.Drawing.Color.Orange;
+                    // A disabled project and detail hold nothing, so nothing of them is saved.
+                    FeuilleTempsGridControl[currentCell.RowIndex, 3].CellValue = "";
+                    FeuilleTempsGridControl[currentCell.RowIndex, 4].CellValue = "";
                 }
             }
         }

@@ -175,7 +175,7 @@ namespace WelroNex
 
             PostDepenseListView.DataSource = tasksResult;
             PostDepenseListView.DisplayMember = "Description";
-            PostDepenseListView.ValueMember = "IdCategorieDepense ";
+            PostDepenseListView.ValueMember = "IdCategorieDepense";
         }
 
         private void LoadCategorieProjet()

@@ -120,7 +120,8 @@ namespace WelroNexApi
         {
             if (action.Equals("GetEmploye", StringComparison.OrdinalIgnoreCase))
             {
-                return Connexion(query["Email"], query["passWord"]);
+                JObject identifiants = Lire(corps) as JObject;
+                return Connexion((string)identifiants?["Email"], (string)identifiants?["MotDePasse"]);
             }
             if (action.Equals("GetEmployesAccess", StringComparison.OrdinalIgnoreCase))
             {

@@ -219,7 +219,13 @@ namespace WelroNex.Tests
             var marche = NouveauMarche();
             var depense = AjouterDepense(marche, "30", NouvelleImage());
             var hote = new Form();
-            VueDepenses(hote, marche).SupprimerDepense();
+            var uc = VueDepenses(hote, marche);
+            // The accepted filter shows none of the marché's expenses, so nothing is deleted.
+            Ctl<RadioButton>(uc, "DemandeAccepterRadioBtn").Checked = true;
+            uc.SupprimerDepense();
+            Assert.Single(Depenses(marche));
+            Ctl<RadioButton>(uc, "DepEffectiveRadioBtn").Checked = true;
+            uc.SupprimerDepense();
             hote.Hide();
 
             Assert.Empty(Depenses(marche));
@@ -241,9 +247,12 @@ namespace WelroNex.Tests
             Assert.Equal(DateTime.Today, demande.DateDemandeDepense.Date);
             Assert.False(demande.Accepter || demande.Effectuer);
 
+            // The requests filter stays checked when another marché is picked in the list.
             var hote = new Form();
-            var uc = VueDepenses(hote, marche);
+            var uc = VueDepenses(hote, NouveauMarche());
             Ctl<RadioButton>(uc, "DemandeDepRadioBtn").Checked = true;
+            Ctl<SfListView>(uc, "ProjetListView").SelectedIndex = uc.projetItems.FindIndex(m => m.IdMarche == marche.IdMarche);
+            Assert.Equal(demande.IdDepense, uc.currentDepenseView.IdDepense);
             var form = ModifierDepuis(uc);
             Ctl<CheckBox>(form, "AccepterCheckBox").Checked = true;
             Ctl<Button>(form, "EnrBtn").PerformClick();
@@ -278,6 +287,14 @@ namespace WelroNex.Tests
             var depenses = Depenses(marche);
             Assert.Equal("vue en comptabilité", depenses.Single(d => d.IdDepense == choisie.IdDepense).Remarques);
             Assert.Equal("", depenses.Single(d => d.IdDepense != choisie.IdDepense).Remarques);
+
+            // The requests option stays applied when the employee changes: these done expenses are not requests.
+            Ctl<RadioButton>(uc, "DemandeDepRadioBtn").Checked = true;
+            SoumissionTests.Deselectionner(uc, "EmployeListeView", "EmployesListView_SelectionChanged");
+            Assert.Null(uc.currentDepenseView);
+            Ctl<SfListView>(uc, "EmployeListeView").SelectedIndex = uc.employItems.FindIndex(e => e.IdEmploye == "1");
+            Assert.All((List<Depense>)grille.DataSource, d => Assert.True(d.DemandeDepense));
+            Assert.DoesNotContain((List<Depense>)grille.DataSource, d => d.IdDepense == choisie.IdDepense);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Helpers;
@@ -79,6 +80,10 @@ namespace WelroNex.Tests
                 // An employee without lines leaves nothing for "Modifier" to edit.
                 SelectionnerEmploye(uc, sansLigne);
                 Assert.Null(uc.CurrentSelectItem);
+
+                // A cleared selection shows no line.
+                Deselectionner(uc, "EmploteListView", "EmploteListView_SelectionChanged");
+                Assert.Empty((List<FeuilleTemps>)grille.DataSource);
             }
         }
 
@@ -91,16 +96,28 @@ namespace WelroNex.Tests
             using (var form = new FrmFeuilleTemps(new FeuilleTempsRepositorie(), new MarcheRepositorie(), new EmployesRepositorie(), new DetailMarcheRepositorie(), Profil))
             {
                 form.Show();
-                var approuveur = Ctrl<ComboBoxAdv>(form, "ChefProjetCbo");
-                approuveur.SelectedIndex = ((List<Employe>)approuveur.DataSource).FindIndex(e => e.IdEmploye == employe.IdEmploye);
                 var grille = Ctrl<GridControl>(form, "FeuilleTempsGridControl");
                 object[] lierMarche = { DateTime.Today, "Marche", marche.IdMarche, detail.IdDetailMarche, "Coffrage", "8", "1", "Étage 1" };
-                object[] autre = { DateTime.Today.AddDays(1), "Autre", "", "", "Réunion", "2", "0", "" };
+                object[] autre = { DateTime.Today.AddDays(1), "Autre", marche.IdMarche, detail.IdDetailMarche, "Réunion", "2", "0", "" };
                 for (int col = 1; col <= 8; col++)
                 {
                     grille[2, col].CellValue = lierMarche[col - 1];
                     grille[3, col].CellValue = autre[col - 1];
                 }
+                // With no approver the form says so and saves nothing.
+                Assert.Equal(1, Messages(() => Ctrl<ButtonAdv>(form, "EnrBtn").PerformClick()));
+                Assert.False(form.IsDisposed);
+                var approuveur = Ctrl<ComboBoxAdv>(form, "ChefProjetCbo");
+                approuveur.SelectedIndex = ((List<Employe>)approuveur.DataSource).FindIndex(e => e.IdEmploye == employe.IdEmploye);
+                // The project accepted in row 2 gives its details to row 2 only.
+                var vue = grille.Controls.OfType<DataGridView>().Single();
+                object detailsLigne3 = grille[3, 4].DataSource;
+                vue.CurrentCell = vue.Rows[1].Cells[2];
+                typeof(FrmFeuilleTemps).GetMethod("FeuilleTempsGridControl_CurrentCellAcceptedChanges", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { grille, new System.ComponentModel.CancelEventArgs() });
+                Assert.Same(detailsLigne3, grille[3, 4].DataSource);
+                // Row 3 is linked to "Autre" as its list closes: its project and detail are dropped.
+                vue.CurrentCell = vue.Rows[2].Cells[1];
+                typeof(FrmFeuilleTemps).GetMethod("FeuilleTempsGridControl_CurrentCellCloseDropDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { grille, new PopupClosedEventArgs() });
                 Ctrl<ButtonAdv>(form, "EnrBtn").PerformClick();
             }
 
@@ -110,6 +127,7 @@ namespace WelroNex.Tests
             Assert.True(lignes[0].Facturable);
             Assert.Equal("Autre", lignes[1].LierMarche);
             Assert.Null(lignes[1].FkIdMarche);
+            Assert.Null(lignes[1].FkIdDetailMarche);
             Assert.False(lignes[1].Facturable);
         }
 
@@ -162,6 +180,11 @@ namespace WelroNex.Tests
                 Assert.Equal("Public", Texte(marches, 0, "TypeProjetCol"));
                 Assert.Equal(soumission.IdSoumission, ((List<Soumission>)soumissions.DataSource).Single().IdSoumission);
                 Assert.Equal("admin@welronex.local;", Texte(soumissions, 0, "EmailRapelCol"));
+
+                // A cleared selection empties both grids.
+                Deselectionner(uc, "EntrepriseListView", "EntrepriseListView_SelectionChanged");
+                Assert.Empty((List<Marche>)marches.DataSource);
+                Assert.Empty((List<Soumission>)soumissions.DataSource);
             }
         }
 

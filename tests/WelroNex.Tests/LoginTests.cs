@@ -100,8 +100,9 @@ namespace WelroNex.Tests
             var employes = new EmployesRepositorie();
             var employe = new Employe { IdEmploye = "compta-1", Email = "compta@welronex.local", MotDePasse = "compta", Nom = "Compta" };
             System.Threading.Tasks.Task.Run(() => employes.AddEmploye(employe)).Wait();
-            System.Threading.Tasks.Task.Run(() => new AccesEmployeRepositorie().AddAccesEmploye(new AccesEmploye { IdAccesEmploye = "compta-acces", FkIdEmploye = employe.IdEmploye, FkIdFunctions = new System.Collections.Generic.List<string> { "5;true" } })).Wait();
+            System.Threading.Tasks.Task.Run(() => new AccesEmployeRepositorie().AddAccesEmploye(new AccesEmploye { IdAccesEmploye = "compta-acces", FkIdEmploye = employe.IdEmploye, FkIdFunctions = new System.Collections.Generic.List<string> { "1;false", "5;true" } })).Wait();
 
+            // The refused "all tabs" right opens nothing.
             TableauBord tableauBord = SeConnecter("compta@welronex.local", "compta");
 
             Assert.NotNull(tableauBord);

@@ -137,6 +137,10 @@ namespace WelroNex.Tests
                 using (var form = new FrmModifMarche(new MarcheRepositorie(), uc.currentProjet, uc.CatProjItems, uc.EmployeItems, uc.PrioriteItems, uc.StatutItems, uc.TypeMarcheItems, uc.EntrepriseItems, Profil))
                 {
                     form.Show();
+                    // An amount that is no number: the form says so, saves nothing and stays open.
+                    Ctl<TextBox>(form, "MontantMarcheTextBox").Text = "";
+                    Assert.Equal(1, SoumissionTests.Messages(() => Ctl<Button>(form, "EnrBtn").PerformClick()));
+                    Assert.False(form.IsDisposed);
                     Ctl<TextBox>(form, "MontantMarcheTextBox").Text = "2500";
                     Ctl<TextBox>(form, "NbEmployeTextBox").Text = "3";
                     Ctl<ComboBox>(form, "IndicEtatProjetCbo").SelectedIndex = 1;
@@ -207,6 +211,9 @@ namespace WelroNex.Tests
             using (var form = new FrmProbleme(new ProblemesRepositorie(), new MarcheRepositorie(), new DetailMarcheRepositorie(), new PieceJointeProblemeRepositorie(), Profil))
             {
                 form.Show();
+                // With no contract chosen the form says so and stays open.
+                Assert.Equal(1, SoumissionTests.Messages(() => Ctl<Button>(form, "EnreBtn").PerformClick()));
+                Assert.False(form.IsDisposed);
                 ChoisirCombo(Ctl<ComboBox>(form, "ProjetCbo"), projet.IdMarche);
                 Ctl<ComboBox>(form, "DetailMarcheCbo").SelectedValue = ligne.IdDetailMarche;
                 Ctl<TextBox>(form, "DescriptionProbleTxt").Text = "Fissure";
@@ -273,6 +280,10 @@ namespace WelroNex.Tests
                 using (var form = new FrmModificationRealisation(new RealisationMarcheRepositorie(), uc.currentRealisationView, uc.DetailMarchesItems, Profil))
                 {
                     form.Show();
+                    // A quantity that is no number: the form says so and stays open.
+                    Ctl<TextBox>(form, "RealisationQtDetailMarcheTextBox").Text = "douze";
+                    Assert.Equal(1, SoumissionTests.Messages(() => Ctl<Button>(form, "EnrBtn").PerformClick()));
+                    Assert.False(form.IsDisposed);
                     Ctl<TextBox>(form, "RealisationQtDetailMarcheTextBox").Text = "15";
                     Ctl<Button>(form, "EnrBtn").PerformClick();
                 }

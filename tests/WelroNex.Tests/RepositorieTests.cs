@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Helpers;
 using WelroNex.ModelDonnees;
 using Xunit;
@@ -46,6 +47,26 @@ namespace WelroNex.Tests
             Assert.Equal(1, repo.DeleteDepense(depense).Result);
             Assert.DoesNotContain(repo.GetAllDepenses().Result, d => d.IdDepense == depense.IdDepense);
             Assert.Equal(0, repo.DeleteDepense(depense).Result);
+        }
+
+        [Fact]
+        public void SuppressionsParGet_RetirentLaLigneNommee()
+        {
+            var categorie = new CategorieProjet { IdCategorieProjet = ManagerHelper.GenereId(), Description = "Commercial" };
+            var priorite = new Priorite { IdPriorite = ManagerHelper.GenereId(), Description = "Urgente" };
+            var statut = new Statut { IdStatut = ManagerHelper.GenereId(), Description = "Suspendu" };
+            var poste = new CategorieDepense { IdCategorieDepense = ManagerHelper.GenereId(), Description = "Carburant" };
+            Task.Run(() => new CategorieProjetRepositorie().AddCategorieProjet(categorie)).Wait();
+            Task.Run(() => new PrioriteRepositorie().AddPriorite(priorite)).Wait();
+            Task.Run(() => new StatutRepositorie().AddStatut(statut)).Wait();
+            Task.Run(() => new CategorieDepenseRepositorie().AddCategorieDepense(poste)).Wait();
+
+            Assert.Equal(1, new CategorieProjetRepositorie().DeleteCategorieProjet(categorie).Result);
+            Assert.Equal(1, new PrioriteRepositorie().DeletePriorite(priorite).Result);
+            Assert.Equal(1, new StatutRepositorie().DeleteStatut(statut).Result);
+            Assert.Equal(1, new CategorieDepenseRepositorie().DeleteCategorieDepense(poste).Result);
+            Assert.DoesNotContain(new CategorieProjetRepositorie().GetAllCategorieProjets().Result, c => c.IdCategorieProjet == categorie.IdCategorieProjet);
+            Assert.DoesNotContain(new CategorieDepenseRepositorie().GetAllCategorieDepense().Result, c => c.IdCategorieDepense == poste.IdCategorieDepense);
         }
 
         [Fact]

@@ -36,6 +36,34 @@ namespace WelroNex.Tests
             return fin;
         }
 
+        /// <summary>Runs the action, closing each message box it shows; gives how many showed.</summary>
+        internal static int Messages(Action action)
+        {
+            int nombre = 0;
+            using (var minuterie = new Timer { Interval = 100 })
+            {
+                minuterie.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        nombre++;
+                        form.Close();
+                    }
+                };
+                minuterie.Start();
+                action();
+            }
+            return nombre;
+        }
+
+        /// <summary>The user clears the list's selection: SfListView then raises SelectionChanged, which the stand-in
+        /// leaves to its caller, so the control's handler runs here.</summary>
+        internal static void Deselectionner(Control uc, string liste, string gestionnaire)
+        {
+            Ctrl<SfListView>(uc, liste).SelectedIndex = -1;
+            uc.GetType().GetMethod(gestionnaire, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(uc, new object[] { Ctrl<SfListView>(uc, liste), null });
+        }
+
         /// <summary>The text the grid shows in a cell (after its DrawCell).</summary>
         internal static string Texte(SfDataGrid grille, int ligne, string mappingName)
         {
@@ -90,6 +118,11 @@ namespace WelroNex.Tests
             using (var form = new FrmSoumission(new SoumissionRepositorie(), new EntrepriseRepositorie(), new RappelRepositorie(), new EmployesRepositorie(), Profil))
             {
                 form.Show();
+                // With no owner chosen the form says so, saves nothing and stays open.
+                Ctrl<TextBoxExt>(form, "DescSoumTextBox").Text = nom;
+                Assert.Equal(1, Messages(() => Ctrl<Button>(form, "EnrBtn").PerformClick()));
+                Assert.False(form.IsDisposed);
+                Assert.DoesNotContain(Task.Run(() => new SoumissionRepositorie().GetAllSoumission()).Result, s => s.NomSoumission == nom);
                 var maitreOuvrage = Ctrl<ComboBoxAdv>(form, "MaitreOuvrageCbo");
                 maitreOuvrage.SelectedIndex = ((List<Entreprise>)maitreOuvrage.DataSource).FindIndex(e => e.IdEntreprise == entreprise.IdEntreprise);
                 Ctrl<TextBoxExt>(form, "DescSoumTextBox").Text = nom;
@@ -123,6 +156,13 @@ namespace WelroNex.Tests
                 using (var form = new FrmModifSoumission(new SoumissionRepositorie(), new RappelRepositorie(), uc.CurrentSoumission, uc.soumissionItems, uc.EntrepriseItems, uc.EmployeItems, uc._rappelsItems, Profil))
                 {
                     form.Show();
+                    // An empty frequency: the form says so and stays open.
+                    var frequence = Ctrl<TextBoxExt>(form, "FrequenceRappelTextBox");
+                    string frequenceLue = frequence.Text;
+                    frequence.Text = "";
+                    Assert.Equal(1, Messages(() => Ctrl<Button>(form, "EnrBtn").PerformClick()));
+                    Assert.False(form.IsDisposed);
+                    frequence.Text = frequenceLue;
                     Ctrl<TextBoxExt>(form, "DescSoumTextBox").Text = "Soumission modifiée";
                     Ctrl<CheckBoxAdv>(form, "SoumissionRemporteCBox").Checked = true;
                     Ctrl<Button>(form, "EnrBtn").PerformClick();

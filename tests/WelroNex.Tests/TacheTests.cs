@@ -39,8 +39,8 @@ namespace WelroNex.Tests
         private static TacheUser NouvelleAffectation(string nomTache)
         {
             var employe = new Employe { IdEmploye = ManagerHelper.GenereId(), Nom = "Employé " + nomTache };
-            var tache = new Tache { IdTache = ManagerHelper.GenereId(), NomTache = nomTache, FkIdPriorite = "1", FkIdStatut = "1", DateDebutReel = new DateTime(2024, 3, 4) };
-            var affectation = new TacheUser { IdTacheUser = ManagerHelper.GenereId(), FkIdTache = tache.IdTache, FkIdEmploye = employe.IdEmploye, FkIdEmployeResponsable = "1", AutreDescription = "Autre" };
+            var tache = new Tache { IdTache = ManagerHelper.GenereId(), NomTache = nomTache, FkIdPriorite = "1", FkIdStatut = "1", DateDebutReel = new DateTime(2024, 3, 4), DateCreation = new DateTime(2024, 1, 2) };
+            var affectation = new TacheUser { IdTacheUser = ManagerHelper.GenereId(), FkIdTache = tache.IdTache, FkIdEmploye = employe.IdEmploye, FkIdEmployeResponsable = "1", AutreDescription = "Autre", PourcentageExecutionTache = 40 };
             Service(() => new EmployesRepositorie().AddEmploye(employe));
             Service(() => new TacheRepositorie().AddTache(tache));
             Service(() => new TacheUserRepositorie().AddTacheUser(affectation));
@@ -80,6 +80,11 @@ namespace WelroNex.Tests
                 var lignes = ((IEnumerable<TacheUser>)Ctrl<SfDataGrid>(ucTa, "TacheUserDataGrid").DataSource).ToList();
                 Assert.Equal(new[] { affectation.IdTacheUser }, lignes.Select(t => t.IdTacheUser));
                 Assert.Equal(affectation.IdTacheUser, ucTa.currentTacheUser.IdTacheUser);
+
+                // A cleared selection lists no task and leaves none current.
+                SoumissionTests.Deselectionner(ucTa, "UserListView", "UserListView_SelectionChanged");
+                Assert.Empty((IEnumerable<TacheUser>)Ctrl<SfDataGrid>(ucTa, "TacheUserDataGrid").DataSource);
+                Assert.Null(ucTa.currentTacheUser);
             }
         }
 
@@ -154,13 +159,27 @@ namespace WelroNex.Tests
             Ctrl<TextBox>(form, "NomTacheTxt").Text = "Enduit façade";
             Ctrl<TextBox>(form, "AutreDescText").Text = "Chantier C";
             Ctrl<CheckBox>(form, "EtatTacheCheckBox").Checked = true;
+            // With no priority the form says so and stays open.
+            var priorite = Ctrl<ComboBox>(form, "PrioriteCbo");
+            int prioriteChoisie = priorite.SelectedIndex;
+            priorite.SelectedIndex = -1;
+            Assert.Equal(1, SoumissionTests.Messages(() => Ctrl<Button>(form, "EnrBtn").PerformClick()));
+            Assert.False(form.IsDisposed);
+            priorite.SelectedIndex = prioriteChoisie;
+            // The administrator checked too: the task gets a second assignment.
+            var employes = Service(() => new EmployesRepositorie().GetAllEmployes());
+            Cocher(Ctrl<SfListView>(form, "EmpListView"), employes.FindIndex(e => e.IdEmploye == "1"));
             Ctrl<Button>(form, "EnrBtn").PerformClick();
 
             Tache tache = Service(() => new TacheRepositorie().GetAllTaches()).Single(t => t.IdTache == affectation.FkIdTache);
             Assert.Equal("Enduit façade", tache.NomTache);
             Assert.Equal(new DateTime(2024, 3, 4), tache.DateDebutReel.Date);
-            TacheUser lue = Service(() => new TacheUserRepositorie().GetAllTacheUser()).Single(t => t.IdTacheUser == affectation.IdTacheUser);
-            Assert.Equal("Chantier C", lue.AutreDescription);
+            Assert.Equal(new DateTime(2024, 1, 2), tache.DateCreation.Date);
+            var affectations = Service(() => new TacheUserRepositorie().GetAllTacheUser()).Where(t => t.FkIdTache == affectation.FkIdTache).ToList();
+            TacheUser lue = affectations.Single(t => t.IdTacheUser == affectation.IdTacheUser);
+            Assert.Equal(new[] { affectation.FkIdEmploye, "1" }, affectations.Select(t => t.FkIdEmploye).OrderBy(i => i == "1"));
+            Assert.All(affectations, t => Assert.Equal("Chantier C", t.AutreDescription));
+            Assert.Equal(40, lue.PourcentageExecutionTache);
             Assert.True(lue.EtatTache);
         }
 
@@ -170,6 +189,8 @@ namespace WelroNex.Tests
             TacheUser affectation = NouvelleAffectation("Peinture");
             var tableauBord = SuppressionTests.NouveauTableauBord();
             tableauBord.Show();
+            // Modifier before the task view exists does nothing.
+            SuppressionTests.Cliquer(tableauBord, "ModifTacheBtn");
             SuppressionTests.Cliquer(tableauBord, "TacheBtn");
             var employes = Service(() => new EmployesRepositorie().GetAllEmployes());
             Ctrl<SfListView>(tableauBord, "UserListView").SelectedIndex = employes.FindIndex(e => e.IdEmploye == affectation.FkIdEmploye);
