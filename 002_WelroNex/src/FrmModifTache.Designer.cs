@@ -255,7 +255,6 @@ namespace WelroNex
                     {
                         var itemTu = new TacheUser();
                         itemTu.FkIdTache = _CurrentTache.FkIdTache;
-                        itemTu.PourcentageExecutionTache = 0;
                         itemTu.FkIdEmploye = ((Employe)item).IdEmploye;
                         itemTu.EtatTache = EtatTacheCheckBox.Checked;
                         itemTu.FkIdEmployeResponsable = ((Employe)EmplCbo.SelectedItem).IdEmploye;
