@@ -14,33 +14,31 @@ namespace Helpers
         {
             try
             {
-                using (MailMessage mm = new MailMessage())
-                using (SmtpClient smtp = new SmtpClient(serverName))
-                {
+                using MailMessage mm = new MailMessage();
+                using SmtpClient smtp = new SmtpClient(serverName);
 
-                    #region 1 - initialize message values
-                    mm.From = new MailAddress(fromMailAdr);
-                    mm.To.Add(toMailAdr);
-                    mm.Subject = subject;
-                    mm.Body = body;
-                    #endregion
+                #region 1 - initialize message values
+                mm.From = new MailAddress(fromMailAdr);
+                mm.To.Add(toMailAdr);
+                mm.Subject = subject;
+                mm.Body = body;
+                #endregion
 
-                    #region 2 - setup smtp client
-                    smtp.Port = serverport;
-                    smtp.Credentials = new System.Net.NetworkCredential(username, passWort);
-                    // SSL is always enabled, so the server and port must accept it.
-                    smtp.EnableSsl = true;
+                #region 2 - setup smtp client
+                smtp.Port = serverport;
+                smtp.Credentials = new System.Net.NetworkCredential(username, passWort);
+                // SSL is always enabled, so the server and port must accept it.
+                smtp.EnableSsl = true;
 
-                    #endregion
+                #endregion
 
-                    #region 3 - send the msg
-                    // send message
-                    smtp.Send(mm);
+                #region 3 - send the msg
+                // send message
+                smtp.Send(mm);
 
-                    #endregion
+                #endregion
 
-                    return "OK";
-                }
+                return "OK";
             }
             catch (Exception e)
             {

@@ -140,19 +140,11 @@ namespace Helpers
 
         public static byte[] ConvertToByte(string filePath)
         {
-            FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read);
-            BinaryReader br = new BinaryReader(fs);
-            byte[] imageData;
-            // The file is closed even when the read throws.
-            try
-            {
-                imageData = br.ReadBytes((int)fs.Length);
-            }
-            finally
-            {
-                br.Close();
-                fs.Close();
-            }
+            using FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+            using BinaryReader br = new BinaryReader(fs);
+            byte[] imageData = br.ReadBytes((int)fs.Length);
+            br.Close();
+            fs.Close();
             return imageData;
         }
 
