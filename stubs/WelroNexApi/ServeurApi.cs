@@ -1,5 +1,5 @@
 // Stand-in for the WelroNex web service, which is not in the project. It serves api/{Controller}/{Action}
-// for the 25 repositories of 002_WelroNex (contract read off their code) from one in-memory table per
+// for the 25 repositories of WelroNex (contract read off their code) from one in-memory table per
 // controller, loaded from seed.json at start, over plain HTTP with HttpListener. Nothing is saved to disk.
 using System;
 using System.Collections.Generic;
