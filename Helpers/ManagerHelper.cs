@@ -123,8 +123,7 @@ namespace Helpers
         {
             // Uses the first four bytes of a new GUID, so the id can be negative and is not
             // guaranteed unique.
-            Int32 unixTimestamp = BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0);
-            return unixTimestamp.ToString();
+            return BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0).ToString();
         }
 
         public static DateTime FormaterDate(DateTime dt)
@@ -150,8 +149,7 @@ namespace Helpers
 
         public static MemoryStream ConvertByteToImage(byte[] imageData)
         {
-            MemoryStream ms = new MemoryStream(imageData);
-            return ms;
+            return new MemoryStream(imageData);
         }
 
         public static bool EstString(string val, NumberStyles style = NumberStyles.Number, CultureInfo culture = null)
