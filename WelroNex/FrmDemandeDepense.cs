@@ -157,9 +157,9 @@ namespace WelroNex
             depense.Remarques = RemarqueText.Text;
             depense.Producteur = _itemProfil.FkIdEmploye;
             depense.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            depense.IntdicateurSynchronisation = 0;
+            depense.IntdicateurSynchronisation = (int)SynchronisationParameter.Asynchorniser;
             depense.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            depense.IndicateurCrudOperation = 0;
+            depense.IndicateurCrudOperation = (int)CrudParameter.Add;
             depense.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
             var task = Task.Run(() => { return _depenseRepositoriecontext.AddDepense(depense); });

@@ -166,9 +166,9 @@ namespace WelroNex
             depense.Remarques = RemarqueText.Text;
             depense.Producteur = _itemProfil.FkIdEmploye;
             depense.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            depense.IntdicateurSynchronisation = 0;
+            depense.IntdicateurSynchronisation = (int)SynchronisationParameter.Asynchorniser;
             depense.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            depense.IndicateurCrudOperation = 0;
+            depense.IndicateurCrudOperation = (int)CrudParameter.Add;
             depense.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
             var task = Task.Run(() => { return _depenseRepositoriecontext.AddDepense(depense); });
@@ -195,9 +195,9 @@ namespace WelroNex
                 pieces.Piecesjointes = ManagerHelper.ConvertToBase64String(item);
                 pieces.Producteur = _itemProfil.FkIdEmploye;
                 pieces.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-                pieces.IntdicateurSynchronisation = 0;
+                pieces.IntdicateurSynchronisation = (int)SynchronisationParameter.Asynchorniser;
                 pieces.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                pieces.IndicateurCrudOperation = 0;
+                pieces.IndicateurCrudOperation = (int)CrudParameter.Add;
                 pieces.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
                 piecesItems.Add(pieces);
             }

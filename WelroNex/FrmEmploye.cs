@@ -42,9 +42,9 @@ namespace WelroNex
             // There is no profile here: the producer is the logged-in employee.
             employe.Producteur = _item.IdEmploye;
             employe.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            employe.IntdicateurSynchronisation = 0;
+            employe.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             employe.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            employe.IndicateurCrudOperation = 0;
+            employe.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             employe.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
             var result = Task.Run(() => { return _employesRepositoriecontext.AddEmploye(employe); });

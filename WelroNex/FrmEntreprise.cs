@@ -70,9 +70,9 @@ namespace WelroNex
             entreprise.Remarque = RemarqueTextBox.Text;
             entreprise.Producteur = _itemProfil.FkIdEmploye;
             entreprise.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            entreprise.IntdicateurSynchronisation = 0;
+            entreprise.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             entreprise.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            entreprise.IndicateurCrudOperation = 0;
+            entreprise.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             entreprise.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
             var result = Task.Run(() => { return _entrepriseRepositoriecontext.AddEntreprise(entreprise); });

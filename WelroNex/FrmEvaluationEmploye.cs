@@ -91,9 +91,9 @@ namespace WelroNex
             evaluation.Remarques = RemarqueTextBox.Text;
             evaluation.Producteur = _itemProfil.FkIdEmploye;
             evaluation.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            evaluation.IntdicateurSynchronisation = 0;
+            evaluation.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             evaluation.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            evaluation.IndicateurCrudOperation = 0;
+            evaluation.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             evaluation.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
             var result = Task.Run(() => { return _evalRepositoriecontext.AddEvaluation(evaluation); });

@@ -166,9 +166,9 @@ namespace WelroNex
             // locally.
             pieces.Producteur = _itemProfil.FkIdEmploye;
             pieces.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            pieces.IntdicateurSynchronisation = 0;
+            pieces.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             pieces.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            pieces.IndicateurCrudOperation = 0;
+            pieces.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             pieces.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
             // Wait blocks the UI thread until the repository returns.
@@ -201,9 +201,9 @@ namespace WelroNex
                 pieces.Piecesjointes = Helpers.ManagerHelper.ConvertToBase64String(item);
                 pieces.Producteur = _itemProfil.FkIdEmploye;
                 pieces.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-                pieces.IntdicateurSynchronisation = 0;
+                pieces.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 pieces.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                pieces.IndicateurCrudOperation = 0;
+                pieces.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 pieces.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
                 piecesItems.Add(pieces);
             }
@@ -226,9 +226,9 @@ namespace WelroNex
                 pieces.Piecesjointes = ManagerHelper.ConvertToBase64String(item);
                 pieces.Producteur = _itemProfil.FkIdEmploye;
                 pieces.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-                pieces.IntdicateurSynchronisation = 0;
+                pieces.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 pieces.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                pieces.IndicateurCrudOperation = 0;
+                pieces.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 pieces.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
                 piecesItems.Add(pieces);
             }

@@ -67,9 +67,9 @@ namespace WelroNex
                 Remarques = RemarqueTextBox.Text,
                 Producteur = _itemProfil.FkIdEmploye,
                 DateCreation = ManagerHelper.FormaterDate(DateTime.Now),
-                IntdicateurSynchronisation = 0,
+                IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser,
                 DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now),
-                IndicateurCrudOperation = 0,
+                IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add,
                 DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now)
             };
             var task = Task.Run(() => _DetailMarcheRepositoriecontext.UpdateDetailMarche(item));

@@ -134,9 +134,9 @@ namespace WelroNex
             // creation date stays. The sync and CRUD indicators are reset to 0.
             _projItem.Producteur = _itemProfil.FkIdEmploye;
             _projItem.DateCreation = ManagerHelper.FormaterDate(_projItem.DateCreation);
-            _projItem.IntdicateurSynchronisation = 0;
+            _projItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             _projItem.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            _projItem.IndicateurCrudOperation = 0;
+            _projItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             _projItem.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
             // UpdateMarche runs on the thread pool, but Wait blocks the UI thread until it

@@ -112,9 +112,9 @@ namespace WelroNex
 
                 Producteur = _itemProfil.FkIdEmploye,
                 DateCreation = ManagerHelper.FormaterDate(System.DateTime.Now),
-                IntdicateurSynchronisation = 0,
+                IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser,
                 DateSynchronisation = ManagerHelper.FormaterDate(System.DateTime.Now),
-                IndicateurCrudOperation = 0,
+                IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add,
                 DateCrudOperation = ManagerHelper.FormaterDate(System.DateTime.Now)
             };
             // The repository call runs on a pool thread, but Wait blocks the UI thread until it
@@ -141,9 +141,9 @@ namespace WelroNex
 
             piecesItem.Producteur = _itemProfil.FkIdEmploye;
             piecesItem.DateCreation = ManagerHelper.FormaterDate(System.DateTime.Now);
-            piecesItem.IntdicateurSynchronisation = 0;
+            piecesItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             piecesItem.DateSynchronisation = ManagerHelper.FormaterDate(System.DateTime.Now);
-            piecesItem.IndicateurCrudOperation = 0;
+            piecesItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             piecesItem.DateCrudOperation = ManagerHelper.FormaterDate(System.DateTime.Now);
 
             piecesItems.Add(piecesItem);
@@ -177,9 +177,9 @@ namespace WelroNex
                     Piecesjointes = ManagerHelper.ConvertToBase64String(filePath),
                     Producteur = _itemProfil.FkIdEmploye,
                     DateCreation = ManagerHelper.FormaterDate(System.DateTime.Now),
-                    IntdicateurSynchronisation = 0,
+                    IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser,
                     DateSynchronisation = ManagerHelper.FormaterDate(System.DateTime.Now),
-                    IndicateurCrudOperation = 0,
+                    IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add,
                     DateCrudOperation = ManagerHelper.FormaterDate(System.DateTime.Now)
                 });
 

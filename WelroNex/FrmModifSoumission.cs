@@ -138,9 +138,9 @@ namespace WelroNex
             // The creation date is reset to now on every save, so the regenerated reminders run
             // from the moment of saving up to the deposit date, not from the original creation.
             soumission.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            soumission.IntdicateurSynchronisation = 0;
+            soumission.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             soumission.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            soumission.IndicateurCrudOperation = 0;
+            soumission.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             soumission.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
             //Effectuer la requete de mise à jour
 

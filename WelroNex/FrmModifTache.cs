@@ -239,9 +239,9 @@ namespace WelroNex
                 tachItem.Producteur = _itemProfil.FkIdEmploye;
                 // The task keeps the creation date it was stored with.
                 tachItem.DateCreation = _tacheItems.FirstOrDefault(i => i.IdTache == _CurrentTache.FkIdTache)?.DateCreation ?? ManagerHelper.FormaterDate(DateTime.Now);
-                tachItem.IntdicateurSynchronisation = 0;
+                tachItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 tachItem.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                tachItem.IndicateurCrudOperation = 0;
+                tachItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 tachItem.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
                 var result = Task.Run(() => _tacheRepositoriecontext.UpdateTache(tachItem));
@@ -260,9 +260,9 @@ namespace WelroNex
                         itemTu.FkIdEmployeResponsable = ((Employe)EmplCbo.SelectedItem).IdEmploye;
                         itemTu.Producteur = _itemProfil.FkIdEmploye;
                         itemTu.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-                        itemTu.IntdicateurSynchronisation = 0;
+                        itemTu.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                         itemTu.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                        itemTu.IndicateurCrudOperation = 0;
+                        itemTu.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                         itemTu.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
                         if (RadioMarcheBtn.Checked == true)

@@ -73,9 +73,9 @@ namespace WelroNex
                 // creation date, replacing the originals.
                 item.Producteur = this._itemProfil.FkIdEmploye;
                 item.DateCreation = Helpers.ManagerHelper.FormaterDate(DateTime.Now);
-                item.IntdicateurSynchronisation = 0;
+                item.IntdicateurSynchronisation = (int)Helpers.ManagerHelper.SynchronisationParameter.Asynchorniser;
                 item.DateSynchronisation = Helpers.ManagerHelper.FormaterDate(DateTime.Now);
-                item.IndicateurCrudOperation = 0;
+                item.IndicateurCrudOperation = (int)Helpers.ManagerHelper.CrudParameter.Add;
                 item.DateCrudOperation = Helpers.ManagerHelper.FormaterDate(DateTime.Now);
                 // Running the update on the thread pool keeps its continuations off the UI
                 // context, so the blocking Wait below does not deadlock the UI thread.

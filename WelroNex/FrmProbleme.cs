@@ -75,9 +75,9 @@ namespace WelroNex
             item.Remarques = RemarqueTextBox.Text;
             item.Producteur = _itemProfil.FkIdEmploye;
             item.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            item.IntdicateurSynchronisation = 0;
+            item.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             item.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            item.IndicateurCrudOperation = 0;
+            item.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             item.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
             var SaveOperation = Task.Run(() =>
             {
@@ -114,9 +114,9 @@ namespace WelroNex
                 piecesJointes.Piecesjointes = ManagerHelper.ConvertToBase64String(item);
                 piecesJointes.Producteur = _itemProfil.FkIdEmploye;
                 piecesJointes.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-                piecesJointes.IntdicateurSynchronisation = 0;
+                piecesJointes.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 piecesJointes.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                piecesJointes.IndicateurCrudOperation = 0;
+                piecesJointes.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 piecesJointes.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
                 piecesItems.Add(piecesJointes);
             }

@@ -73,9 +73,9 @@ namespace WelroNex
                 item.Montant = Convert.ToDouble(this.RealisationMtDetailMarcheTextBox.Text);
                 item.Producteur = this._itemProfil.FkIdEmploye;
                 item.DateCreation = Helpers.ManagerHelper.FormaterDate(DateTime.Now);
-                item.IntdicateurSynchronisation = 0;
+                item.IntdicateurSynchronisation = (int)Helpers.ManagerHelper.SynchronisationParameter.Asynchorniser;
                 item.DateSynchronisation = Helpers.ManagerHelper.FormaterDate(DateTime.Now);
-                item.IndicateurCrudOperation = 0;
+                item.IndicateurCrudOperation = (int)Helpers.ManagerHelper.CrudParameter.Add;
                 item.DateCrudOperation = Helpers.ManagerHelper.FormaterDate(DateTime.Now);
                 var addAction = Task.Run(() => this._realisationMarcheRepositoriecontext.AddRealisationMarche(item));
                 addAction.Wait();

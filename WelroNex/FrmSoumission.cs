@@ -145,11 +145,11 @@ namespace WelroNex
             //date creation
             soummissionItem.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
             //indicateur synchro
-            soummissionItem.IntdicateurSynchronisation = 0;
+            soummissionItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             //date synchro
             soummissionItem.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
             //indicateur crud
-            soummissionItem.IndicateurCrudOperation = 0;
+            soummissionItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             //date crud
             soummissionItem.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
             //ecrire dans la bd

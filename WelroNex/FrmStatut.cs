@@ -23,9 +23,9 @@ namespace WelroNex
             item.Description = DescriptionTxt.Text;
             item.Producteur = _itemProfil.FkIdEmploye;
             item.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            item.IntdicateurSynchronisation = 0;
+            item.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             item.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            item.IndicateurCrudOperation = 0;
+            item.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             item.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
             var SaveOperation = Task.Run(() =>
             {

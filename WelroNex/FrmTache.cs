@@ -150,9 +150,9 @@ namespace WelroNex
                 tachItem.Remarques = RemText.Text;
                 tachItem.Producteur = _itemProfil.FkIdEmploye;
                 tachItem.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-                tachItem.IntdicateurSynchronisation = 0;
+                tachItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 tachItem.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                tachItem.IndicateurCrudOperation = 0;
+                tachItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 tachItem.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
                 var result = Task.Run(() => _tacheRepositoriecontext.AddTache(tachItem));
@@ -170,9 +170,9 @@ namespace WelroNex
                         itemTu.FkIdEmployeResponsable = ((Employe)EmplCbo.SelectedItem).IdEmploye;
                         itemTu.Producteur = _itemProfil.FkIdEmploye;
                         itemTu.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-                        itemTu.IntdicateurSynchronisation = 0;
+                        itemTu.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                         itemTu.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                        itemTu.IndicateurCrudOperation = 0;
+                        itemTu.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                         itemTu.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
                         if (RadioMarcheBtn.Checked == true)
@@ -203,9 +203,9 @@ namespace WelroNex
                         piece.Piecesjointes = ManagerHelper.ConvertToBase64String(fichier);
                         piece.Producteur = _itemProfil.FkIdEmploye;
                         piece.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-                        piece.IntdicateurSynchronisation = 0;
+                        piece.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                         piece.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-                        piece.IndicateurCrudOperation = 0;
+                        piece.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                         piece.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
                         Task.Run(() => _pieceJointeTacheRepositoriecontext.AddPieceJointeTache(piece)).Wait();
                     }

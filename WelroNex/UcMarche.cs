@@ -87,7 +87,7 @@ namespace WelroNex
             EntrepriseCbo.SelectedIndex = -1;
 
             // A new project starts open.
-            IndicEtatProjetCbo.SelectedIndex = 0;
+            IndicEtatProjetCbo.SelectedIndex = (int)ManagerHelper.EtatProjet.Ouvert;
         }
 
         private void EnrBtn_Click(object sender, EventArgs e)
@@ -113,9 +113,9 @@ namespace WelroNex
             item.Remarques = RemarqueTextBox.Text;
             item.Producteur = _itemProfil.FkIdEmploye;
             item.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            item.IntdicateurSynchronisation = 0;
+            item.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
             item.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            item.IndicateurCrudOperation = 0;
+            item.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
             item.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
             var add = Task.Run(() => _projetRepositoriecontext.AddMarche(item));

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Helpers;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
 using WelroNex.ModelDonnees;
@@ -360,19 +361,20 @@ namespace WelroNex
         }
 
         /// <summary>
-        /// Maps the project state code 0/1/2 to its label. Any other code yields an empty string.
+        /// Maps the project state code, a ManagerHelper.EtatProjet value, to its label. Any other code
+        /// yields an empty string.
         /// </summary>
         public static string GetDescriptionEtatProjet(int id)
         {
-            if (id == 0)
+            if (id == (int)ManagerHelper.EtatProjet.Ouvert)
             {
                 return "Ouvert";
             }
-            if (id == 1)
+            if (id == (int)ManagerHelper.EtatProjet.Fermer)
             {
                 return "Fermer";
             }
-            if (id == 2)
+            if (id == (int)ManagerHelper.EtatProjet.Arrêter)
             {
                 return "Arrêter";
             }

@@ -159,9 +159,9 @@ namespace WelroNex
                     // approver picked in the combo.
                     item.Producteur = _itemProfil.FkIdEmploye;
                     item.DateCreation = FormaterDate(DateTime.Now);
-                    item.IntdicateurSynchronisation = 0;
+                    item.IntdicateurSynchronisation = (int)SynchronisationParameter.Asynchorniser;
                     item.DateSynchronisation = FormaterDate(DateTime.Now);
-                    item.IndicateurCrudOperation = 0;
+                    item.IndicateurCrudOperation = (int)CrudParameter.Add;
                     item.DateCrudOperation = FormaterDate(DateTime.Now);
 
                     rsFeuilleTemps.Add(item);

@@ -415,9 +415,9 @@ namespace WelroNex
                 _posteDepItem.DateCreation = DateTime.Now.FormaterDate();
                 // Both indicators are reset to 0 on each update, and all three dates get the
                 // current time formatted by FormaterDate.
-                _posteDepItem.IntdicateurSynchronisation = 0;
+                _posteDepItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 _posteDepItem.DateSynchronisation =  DateTime.Now.FormaterDate();
-                _posteDepItem.IndicateurCrudOperation = 0;
+                _posteDepItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 _posteDepItem.DateCrudOperation = DateTime.Now.FormaterDate();
                 var loadingData = Task.Run(() =>
                 {
@@ -442,9 +442,9 @@ namespace WelroNex
                 _catProjetItem.Description = CatProjTextBox.Text;
                 _catProjetItem.Producteur = _itemProfil.FkIdEmploye;
                 _catProjetItem.DateCreation = DateTime.Now.FormaterDate();
-                _catProjetItem.IntdicateurSynchronisation = 0;
+                _catProjetItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 _catProjetItem.DateSynchronisation = DateTime.Now.FormaterDate();
-                _catProjetItem.IndicateurCrudOperation = 0;
+                _catProjetItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 _catProjetItem.DateCrudOperation = DateTime.Now.FormaterDate();
                 var loadingData = Task.Run(() =>
                 {
@@ -467,9 +467,9 @@ namespace WelroNex
                 _prioItem.Description = PrioriteTextBox.Text;
                 _prioItem.Producteur = _itemProfil.FkIdEmploye;
                 _prioItem.DateCreation = DateTime.Now.FormaterDate();
-                _prioItem.IntdicateurSynchronisation = 0;
+                _prioItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 _prioItem.DateSynchronisation = DateTime.Now.FormaterDate();
-                _prioItem.IndicateurCrudOperation = 0;
+                _prioItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 _prioItem.DateCrudOperation = DateTime.Now.FormaterDate();
                 var loadingData = Task.Run(() =>
                 {
@@ -492,9 +492,9 @@ namespace WelroNex
                 _statutItem.Description = StatutTextBox.Text;
                 _statutItem.Producteur = _itemProfil.FkIdEmploye;
                 _statutItem.DateCreation = DateTime.Now.FormaterDate();
-                _statutItem.IntdicateurSynchronisation = 0;
+                _statutItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 _statutItem.DateSynchronisation = DateTime.Now.FormaterDate();
-                _statutItem.IndicateurCrudOperation = 0;
+                _statutItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 _statutItem.DateCrudOperation = DateTime.Now.FormaterDate();
                 var loadingData = Task.Run(() =>
                 {
@@ -516,9 +516,9 @@ namespace WelroNex
                 _typeEntreItem.Description = TypeEntrepriseTextBox.Text;
                 _typeEntreItem.Producteur = _itemProfil.FkIdEmploye;
                 _typeEntreItem.DateCreation = DateTime.Now.FormaterDate();
-                _typeEntreItem.IntdicateurSynchronisation = 0;
+                _typeEntreItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 _typeEntreItem.DateSynchronisation = DateTime.Now.FormaterDate();
-                _typeEntreItem.IndicateurCrudOperation = 0;
+                _typeEntreItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 _typeEntreItem.DateCrudOperation = DateTime.Now.FormaterDate();
                 var loadingData = Task.Run(() =>
                 {
@@ -540,9 +540,9 @@ namespace WelroNex
                 _typeProjetItem.Description = TypeProjetTextBox.Text;
                 _typeProjetItem.Producteur = _itemProfil.FkIdEmploye;
                 _typeProjetItem.DateCreation = DateTime.Now.FormaterDate();
-                _typeProjetItem.IntdicateurSynchronisation = 0;
+                _typeProjetItem.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
                 _typeProjetItem.DateSynchronisation = DateTime.Now.FormaterDate();
-                _typeProjetItem.IndicateurCrudOperation = 0;
+                _typeProjetItem.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
                 _typeProjetItem.DateCrudOperation = DateTime.Now.FormaterDate();
                 var loadingData = Task.Run(() =>
                 {
