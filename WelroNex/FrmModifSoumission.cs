@@ -127,7 +127,7 @@ namespace WelroNex
             soumission.NomSoumission = DescSoumTextBox.Text;
             soumission.Rappel = RappelCheckBox.Checked;
             soumission.FrequenceRappel = frequence;
-            soumission.UniteRappel = UniteRappelCbo.Text.ToString();
+            soumission.UniteRappel = UniteRappelCbo.Text;
             soumission.SoumissionRemporte = SoumissionRemporteCBox.Checked;
             soumission.ListesDocumentsSoumission = ListeDocumentTxt.Text;
             // Stored as the checked employees' e-mails, the same string CheckEmplListView splits

@@ -43,8 +43,7 @@ namespace WelroNex
             // after the contracts are loaded.
             GetDataOperation.Wait();
 
-            List<Marche> Result = GetDataOperation.Result;
-            projetOuvert = Result;
+            projetOuvert = GetDataOperation.Result;
             // Only open contracts are offered, while projetOuvert keeps the full list.
             ProjetCbo.DataSource = projetOuvert.Where(i => i.IntdicateurEtatMarche == Convert.ToInt32(ManagerHelper.EtatProjet.Ouvert)).ToList();
             ProjetCbo.DisplayMember = "NumeroMarche";
@@ -149,7 +148,7 @@ namespace WelroNex
             var result = Task.Run(() => { return _DetailMarcheRepositoriecontext.GetAllDetailMarches(); });
             result.Wait();
 
-            var projetDetailItemlist = result.Result.Cast<DetailMarche>().ToList();
+            var projetDetailItemlist = result.Result.ToList();
             // All lines are fetched and then filtered in memory to the chosen contract.
             var filterRes = projetDetailItemlist.Where(item => item.FkIdMarche == IdProjet).ToList();
 

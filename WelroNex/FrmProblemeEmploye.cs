@@ -105,7 +105,7 @@ namespace WelroNex
             var dataSource = Task.Run(() => _DetailMarcheRepositoriecontext.GetAllDetailMarches());
             dataSource.Wait();
             // Keeps only the detail rows whose FkIdMarche equals the given project id.
-            List<DetailMarche> dataDetailMarche = (from item in dataSource.Result.Cast<DetailMarche>()
+            List<DetailMarche> dataDetailMarche = (from item in dataSource.Result
                                                    where item.FkIdMarche == IdProjet
                                                    select item).ToList();
             DetailMarcheCbo.DataSource = dataDetailMarche;
@@ -154,8 +154,7 @@ namespace WelroNex
             }
             // The attachment content is held as a Base64 string and decoded into bytes for the
             // viewer. Malformed text makes Convert throw FormatException.
-            var BITmp = Convert.FromBase64String(pieceJointeProbleme.Piecesjointes);
-            System.IO.MemoryStream stream = new System.IO.MemoryStream(BITmp);
+            System.IO.MemoryStream stream = new System.IO.MemoryStream(Convert.FromBase64String(pieceJointeProbleme.Piecesjointes));
             // The extension is compared in any case, so a name ending in ".PDF" opens as a PDF.
             if (pieceJointeProbleme.NomPiecesjointe.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
             {

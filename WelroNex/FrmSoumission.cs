@@ -6,7 +6,6 @@ using Syncfusion.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Threading.Tasks;
@@ -130,14 +129,14 @@ namespace WelroNex
             //FREQUENCE RAPPEL
             soummissionItem.FrequenceRappel = frequence;
             // UNITE RAPPEL
-            soummissionItem.UniteRappel = UniteRappelCbo.Text.ToString();
+            soummissionItem.UniteRappel = UniteRappelCbo.Text;
             // SOUMISSION REMPORTE
             soummissionItem.SoumissionRemporte = false;
             // LISTE DOCUMENT SOUMISSION
             soummissionItem.ListesDocumentsSoumission = this.ListesDocumentsSoumissionText.Text;
             // MAIL RAPPEL
             soummissionItem.ListeMailRappel =
-                Utilitaire.GetEmployeEmail((ObservableCollection<object>)this.EmpListView.CheckedItems);
+                Utilitaire.GetEmployeEmail(this.EmpListView.CheckedItems);
             // REMARQUE
             soummissionItem.Remarques = this.RemarqueTextBox.Text;
             //PRODUCTEUR

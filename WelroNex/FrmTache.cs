@@ -214,8 +214,7 @@ namespace WelroNex
             }
             catch (Exception exception)
             {
-                var str = exception.Message;
-                MessageBox.Show(str, Text);
+                MessageBox.Show(exception.Message, Text);
             }
         }
 

@@ -70,8 +70,6 @@ namespace WelroNex
         /// <returns></returns>
         public async Task<List<Probleme>> GetAllProbleme()
         {
-            // This list is never returned; both paths return something else.
-            List<Probleme> items = new List<Probleme>();
             try
             {
                 HttpResponseMessage response = await clHost.GetAsync("api/Problemes/GetAllProbleme");

@@ -46,8 +46,7 @@ namespace WelroNex
             }
             catch(Exception e)
             {
-                var ss = e.Message;
-                MessageBox.Show(ss, "WelroNex");
+                MessageBox.Show(e.Message, "WelroNex");
                 Environment.ExitCode = 1;
             }
         }

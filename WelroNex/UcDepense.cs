@@ -140,7 +140,7 @@ namespace WelroNex
                     return _depenseRepositoriecontext.DeleteDepense(item);
                 });
                 DeleteDepTask.Wait();
-                if (Convert.ToInt32(DeleteDepTask.Result) > 0)
+                if (DeleteDepTask.Result > 0)
                 {
                     List<DepensePiecesjointe> depPieceItemsFilters = new List<DepensePiecesjointe>();
                     // Filters on currentDepenseView rather than item; both carry the same

@@ -342,15 +342,15 @@ namespace WelroNex
             {
                 items = projetItems;
             }
-            if (etat.ToString().Equals("Ouvert"))
+            if (etat.Equals("Ouvert"))
             {
                 items = projetItems.Where(i => i.IntdicateurEtatMarche == Convert.ToInt32(Helpers.ManagerHelper.EtatProjet.Ouvert)).ToList();
             }
-            if (etat.ToString().Equals("Fermer"))
+            if (etat.Equals("Fermer"))
             {
                 items = projetItems.Where(i => i.IntdicateurEtatMarche == Convert.ToInt32(Helpers.ManagerHelper.EtatProjet.Fermer)).ToList();
             }
-            if (etat.ToString().Equals("Arrêter"))
+            if (etat.Equals("Arrêter"))
             {
                 items = projetItems.Where(i => i.IntdicateurEtatMarche == Convert.ToInt32(Helpers.ManagerHelper.EtatProjet.Arrêter)).ToList();
             }

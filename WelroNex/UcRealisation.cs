@@ -61,8 +61,7 @@ namespace WelroNex
         {
             // Task.Run(...).Result blocks the constructor until the repository returns, and a
             // failure surfaces as an AggregateException.
-            List<RealisationMarche> RealisationList = Task.Run(() => _realisationMarcheRepositoriecontext.GetAllRealisationMarche()).Result;
-            RealisationItems = RealisationList;
+            RealisationItems = Task.Run(() => _realisationMarcheRepositoriecontext.GetAllRealisationMarche()).Result;
         }
         /// <summary>
         /// Every call refetches all contracts, then filters on IntdicateurEtatMarche. An unknown
@@ -71,21 +70,20 @@ namespace WelroNex
         private void LoadProjetData(string etat)
         {
             List<Marche> _projetList = new List<Marche>();
-            List<Marche> produitItems = Task.Run(() => _projetRepositoriecontext.GetAllMarche()).Result;
-            projetItems = produitItems;
+            projetItems = Task.Run(() => _projetRepositoriecontext.GetAllMarche()).Result;
             if (etat.Equals("Tous les projets"))
             {
                 _projetList = projetItems;
             }
-            if (etat.ToString().Equals("Ouvert"))
+            if (etat.Equals("Ouvert"))
             {
                 _projetList = projetItems.Where(i => i.IntdicateurEtatMarche == Convert.ToInt32(ManagerHelper.EtatProjet.Ouvert)).ToList();
             }
-            if (etat.ToString().Equals("Fermer"))
+            if (etat.Equals("Fermer"))
             {
                 _projetList = projetItems.Where(i => i.IntdicateurEtatMarche == Convert.ToInt32(ManagerHelper.EtatProjet.Fermer)).ToList();
             }
-            if (etat.ToString().Equals("Arrêter"))
+            if (etat.Equals("Arrêter"))
             {
                 _projetList = projetItems.Where(i => i.IntdicateurEtatMarche == Convert.ToInt32(ManagerHelper.EtatProjet.Arrêter)).ToList(); ;
             }

@@ -410,7 +410,7 @@ namespace WelroNex
             PdfBitmap bitmap = new PdfBitmap(stream);
             graphics.DrawImage(bitmap, 0, 0);
             // Each call gets its own name with a .pdf extension, so no export overwrites another.
-            string filename = $@"{Path.Combine(Path.GetTempPath(), $"imageToPdf_{Guid.NewGuid()}.pdf")}";
+            string filename = Path.Combine(Path.GetTempPath(), $"imageToPdf_{Guid.NewGuid()}.pdf");
 
             pdfDoc.Save(filename);
             // Passing true also disposes the document after saving.

@@ -200,8 +200,7 @@ namespace WelroNex
             }
             catch (Exception ex)
             {
-                string message = ex.Message;
-                MessageBox.Show(message, Text);
+                MessageBox.Show(ex.Message, Text);
             }
             
         }
