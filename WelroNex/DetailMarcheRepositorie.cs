@@ -76,9 +76,9 @@ namespace WelroNex
             {
                 HttpResponseMessage response = await clHost.GetAsync("api/DetailMarche/GetAllDetailMarches");
 
-                string lesParamsJson = await response.Content.ReadAsStringAsync();
+                string resultatJson = await response.Content.ReadAsStringAsync();
                 // A body of JSON null gives null here, returned unchanged.
-                items = JsonConvert.DeserializeObject<List<DetailMarche>>(lesParamsJson);
+                items = JsonConvert.DeserializeObject<List<DetailMarche>>(resultatJson);
                 return items;
             }
             catch (Exception ex)

@@ -77,9 +77,9 @@ namespace WelroNex
                 // must match the server route.
                 HttpResponseMessage response = await clHost.GetAsync("api/Marche/GetAllMarches");
 
-                string lesParamsJson = await response.Content.ReadAsStringAsync();
+                string resultatJson = await response.Content.ReadAsStringAsync();
                 // A JSON null body yields null here, which is then returned as is.
-                items = JsonConvert.DeserializeObject<List<Marche>>(lesParamsJson);
+                items = JsonConvert.DeserializeObject<List<Marche>>(resultatJson);
                 return items;
             }
             catch (Exception ex)

@@ -76,10 +76,10 @@ namespace WelroNex
             {
                 HttpResponseMessage response = await clHost.GetAsync("api/Priorite/GetAllPriorites");
 
-                string lesParamsJson = await response.Content.ReadAsStringAsync();
+                string resultatJson = await response.Content.ReadAsStringAsync();
                 // If the body is the JSON literal null, DeserializeObject returns null and that
                 // null is returned, not the empty list.
-                items = JsonConvert.DeserializeObject<List<Priorite>>(lesParamsJson);
+                items = JsonConvert.DeserializeObject<List<Priorite>>(resultatJson);
                 return items;
             }
             catch (Exception ex)

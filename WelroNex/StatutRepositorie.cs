@@ -73,9 +73,9 @@ namespace WelroNex
             {
                 HttpResponseMessage response = await clHost.GetAsync("api/Statut/GetAllStatuts");
 
-                string lesParamsJson = await response.Content.ReadAsStringAsync();
+                string resultatJson = await response.Content.ReadAsStringAsync();
                 // A JSON null body makes this null, and that null is returned.
-                items = JsonConvert.DeserializeObject<List<Statut>>(lesParamsJson);
+                items = JsonConvert.DeserializeObject<List<Statut>>(resultatJson);
                 return items;
             }
             catch (Exception ex)

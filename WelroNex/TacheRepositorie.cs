@@ -74,10 +74,10 @@ namespace WelroNex
             {
                 HttpResponseMessage response = await clHost.GetAsync("api/Tache/GetAllTaches");
 
-                string lesParamsJson = await response.Content.ReadAsStringAsync();
+                string resultatJson = await response.Content.ReadAsStringAsync();
                 // If the server replies with JSON null, null is returned rather than an empty
                 // list.
-                items = JsonConvert.DeserializeObject<List<Tache>>(lesParamsJson);
+                items = JsonConvert.DeserializeObject<List<Tache>>(resultatJson);
                 return items;
             }
             catch (Exception ex)

@@ -26,10 +26,10 @@ namespace WelroNex.DataAccess
             {
                 string json = JsonConvert.SerializeObject(item);
 
-                var requestMsg = await clHost.PostAsync("api/FeuilleTemps/AddFeuilleTemps",
+                var responseMsg = await clHost.PostAsync("api/FeuilleTemps/AddFeuilleTemps",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // The service reply body is parsed as a decimal integer; a non-numeric or empty
                 // body throws and ends in the catch, so the caller gets -1.
                 return Convert.ToInt32(response);
@@ -56,10 +56,10 @@ namespace WelroNex.DataAccess
 
                 // Deletion is sent as a POST carrying the whole serialized entity, not only its
                 // key.
-                var requestMsg = await clHost.PostAsync("api/FeuilleTemps/DeleteFeuilleTemps",
+                var responseMsg = await clHost.PostAsync("api/FeuilleTemps/DeleteFeuilleTemps",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // The value is whatever integer the service writes back; this code gives it no
                 // meaning beyond passing it on.
                 return Convert.ToInt32(response);
@@ -85,8 +85,8 @@ namespace WelroNex.DataAccess
             {
                 // The route ends in a doubled "s"; it must match the service route exactly or the
                 // call fails and the empty list is returned.
-                var requestMsg = await clHost.GetAsync("api/FeuilleTemps/GetAllFeuilleTempss");
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                var responseMsg = await clHost.GetAsync("api/FeuilleTemps/GetAllFeuilleTempss");
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 items = JsonConvert.DeserializeObject<List<FeuilleTemps>>(response);
             }
             catch (Exception ex)
@@ -110,10 +110,10 @@ namespace WelroNex.DataAccess
 
                 // Update uses the same shape as add: the full entity as UTF-8 JSON in the POST
                 // body.
-                var requestMsg = await clHost.PostAsync("api/FeuilleTemps/UpdateFeuilleTemps",
+                var responseMsg = await clHost.PostAsync("api/FeuilleTemps/UpdateFeuilleTemps",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 return Convert.ToInt32(response);
             }
             catch (Exception ex)

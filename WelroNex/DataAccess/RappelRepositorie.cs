@@ -26,10 +26,10 @@ namespace WelroNex.DataAccess
             {
                 string json = JsonConvert.SerializeObject(item);
 
-                var requestMsg = await clHost.PostAsync("api/Rappel/AddRappel",
+                var responseMsg = await clHost.PostAsync("api/Rappel/AddRappel",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // The service must answer with a bare integer body; anything else is caught and
                 // turned into -1.
                 return Convert.ToInt32(response);
@@ -54,10 +54,10 @@ namespace WelroNex.DataAccess
                 string json = JsonConvert.SerializeObject(item);
 
                 // Deletion is a POST of the full Rappel as JSON rather than an HTTP DELETE.
-                var requestMsg = await clHost.PostAsync("api/Rappel/DeleteRappel",
+                var responseMsg = await clHost.PostAsync("api/Rappel/DeleteRappel",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // An empty or non-numeric reply throws on conversion and ends as -1.
                 return Convert.ToInt32(response);
             }
@@ -82,8 +82,8 @@ namespace WelroNex.DataAccess
             {
                 // The plural route name must stay in step with the service; a mismatch silently
                 // gives the empty list.
-                var requestMsg = await clHost.GetAsync("api/Rappel/GetAllRappels");
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                var responseMsg = await clHost.GetAsync("api/Rappel/GetAllRappels");
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 items = JsonConvert.DeserializeObject<List<Rappel>>(response);
             }
             catch (Exception ex)
@@ -106,10 +106,10 @@ namespace WelroNex.DataAccess
                 string json = JsonConvert.SerializeObject(item);
 
                 // The reply integer is returned unchanged; -1 is reserved for any exception.
-                var requestMsg = await clHost.PostAsync("api/Rappel/UpdateRappel",
+                var responseMsg = await clHost.PostAsync("api/Rappel/UpdateRappel",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 return Convert.ToInt32(response);
             }
             catch (Exception ex)

@@ -28,10 +28,10 @@ namespace WelroNex.DataAccess
 
                 // The entity is posted as UTF-8 JSON; the reply body is expected to hold only an
                 // integer.
-                var requestMsg = await clHost.PostAsync("api/RealisationMarche/AddRealisationMarche",
+                var responseMsg = await clHost.PostAsync("api/RealisationMarche/AddRealisationMarche",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // Convert.ToInt32 throws on empty or non-numeric text, so such replies become -1
                 // through the catch.
                 return Convert.ToInt32(response);
@@ -56,10 +56,10 @@ namespace WelroNex.DataAccess
                 string json = JsonConvert.SerializeObject(item);
 
                 // Delete sends the complete serialized RealisationMarche in a POST body.
-                var requestMsg = await clHost.PostAsync("api/RealisationMarche/DeleteRealisationMarche",
+                var responseMsg = await clHost.PostAsync("api/RealisationMarche/DeleteRealisationMarche",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 return Convert.ToInt32(response);
             }
             catch (Exception ex)
@@ -83,8 +83,8 @@ namespace WelroNex.DataAccess
             {
                 // The route uses the plural form; it must match the service or the list comes back
                 // empty.
-                var requestMsg = await clHost.GetAsync("api/RealisationMarche/GetAllRealisationMarches");
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                var responseMsg = await clHost.GetAsync("api/RealisationMarche/GetAllRealisationMarches");
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 items = JsonConvert.DeserializeObject<List<RealisationMarche>>(response);
             }
             catch (Exception ex)
@@ -106,10 +106,10 @@ namespace WelroNex.DataAccess
             {
                 string json = JsonConvert.SerializeObject(item);
 
-                var requestMsg = await clHost.PostAsync("api/RealisationMarche/UpdateRealisationMarche",
+                var responseMsg = await clHost.PostAsync("api/RealisationMarche/UpdateRealisationMarche",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // The service answer is passed back unchanged; only exceptions map to -1.
                 return Convert.ToInt32(response);
             }

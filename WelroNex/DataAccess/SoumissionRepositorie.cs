@@ -26,10 +26,10 @@ namespace WelroNex.DataAccess
             {
                 string json = JsonConvert.SerializeObject(item);
 
-                var requestMsg = await clHost.PostAsync("api/Soumission/AddSoumission",
+                var responseMsg = await clHost.PostAsync("api/Soumission/AddSoumission",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // A reply that is not a plain integer throws here and is reported as -1.
                 return Convert.ToInt32(response);
             }
@@ -54,10 +54,10 @@ namespace WelroNex.DataAccess
                 string json = JsonConvert.SerializeObject(item);
 
                 // Deletion posts the whole Soumission as JSON rather than using an HTTP DELETE.
-                var requestMsg = await clHost.PostAsync("api/Soumission/DeleteSoumission",
+                var responseMsg = await clHost.PostAsync("api/Soumission/DeleteSoumission",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 return Convert.ToInt32(response);
             }
             catch (Exception ex)
@@ -79,8 +79,8 @@ namespace WelroNex.DataAccess
             try
             {
                 // Route name must stay identical to the service's plural route.
-                var requestMsg = await clHost.GetAsync("api/Soumission/GetAllSoumissions");
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                var responseMsg = await clHost.GetAsync("api/Soumission/GetAllSoumissions");
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 items = JsonConvert.DeserializeObject<List<Soumission>>(response);
             }
             catch (Exception ex)
@@ -103,10 +103,10 @@ namespace WelroNex.DataAccess
                 string json = JsonConvert.SerializeObject(item);
 
                 // Same request shape as add; the integer reply is passed through.
-                var requestMsg = await clHost.PostAsync("api/Soumission/UpdateSoumission",
+                var responseMsg = await clHost.PostAsync("api/Soumission/UpdateSoumission",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // Non-numeric replies throw and are mapped to -1 in the catch.
                 return Convert.ToInt32(response);
             }

@@ -29,10 +29,10 @@ namespace WelroNex.DataAccess
 
                 // The JSON body is sent with the UTF-8 charset and the application/json media type
                 // so the service can bind it.
-                var requestMsg = await clHost.PostAsync("api/TypeEntreprise/AddTypeEntreprise",
+                var responseMsg = await clHost.PostAsync("api/TypeEntreprise/AddTypeEntreprise",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // The body must contain only an integer; for example "12" returns 12, while "" or
                 // an error page throws and yields -1.
                 return Convert.ToInt32(response);
@@ -59,10 +59,10 @@ namespace WelroNex.DataAccess
 
                 // The full TypeEntreprise is posted; the service decides which fields identify the
                 // row.
-                var requestMsg = await clHost.PostAsync("api/TypeEntreprise/DeleteTypeEntreprise",
+                var responseMsg = await clHost.PostAsync("api/TypeEntreprise/DeleteTypeEntreprise",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 return Convert.ToInt32(response);
             }
             catch (Exception ex)
@@ -85,8 +85,8 @@ namespace WelroNex.DataAccess
             {
                 // The plural route must match the service exactly, or the caller silently gets an
                 // empty list.
-                var requestMsg = await clHost.GetAsync("api/TypeEntreprise/GetAllTypeEntreprises");
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                var responseMsg = await clHost.GetAsync("api/TypeEntreprise/GetAllTypeEntreprises");
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 items = JsonConvert.DeserializeObject<List<TypeEntreprise>>(response);
             }
             catch (Exception ex)
@@ -108,10 +108,10 @@ namespace WelroNex.DataAccess
             {
                 string json = JsonConvert.SerializeObject(item);
 
-                var requestMsg = await clHost.PostAsync("api/TypeEntreprise/UpdateTypeEntreprise",
+                var responseMsg = await clHost.PostAsync("api/TypeEntreprise/UpdateTypeEntreprise",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // The integer returned by the service is passed on unchanged; -1 also covers every
                 // local failure.
                 return Convert.ToInt32(response);

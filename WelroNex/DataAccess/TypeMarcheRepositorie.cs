@@ -27,10 +27,10 @@ namespace WelroNex.DataAccess
                 string json = JsonConvert.SerializeObject(item);
 
                 // The entity is posted as UTF-8 JSON; the reply must be a bare integer.
-                var requestMsg = await clHost.PostAsync("api/TypeMarche/AddTypeMarche",
+                var responseMsg = await clHost.PostAsync("api/TypeMarche/AddTypeMarche",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // Conversion failure on an empty or non-numeric reply is caught below and becomes
                 // -1.
                 return Convert.ToInt32(response);
@@ -55,10 +55,10 @@ namespace WelroNex.DataAccess
                 string json = JsonConvert.SerializeObject(item);
 
                 // Delete uses a POST carrying the serialized TypeMarche.
-                var requestMsg = await clHost.PostAsync("api/TypeMarche/DeleteTypeMarche",
+                var responseMsg = await clHost.PostAsync("api/TypeMarche/DeleteTypeMarche",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 return Convert.ToInt32(response);
             }
             catch (Exception ex)
@@ -81,8 +81,8 @@ namespace WelroNex.DataAccess
             try
             {
                 // The plural route must be kept in step with the service.
-                var requestMsg = await clHost.GetAsync("api/TypeMarche/GetAllTypeMarches");
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                var responseMsg = await clHost.GetAsync("api/TypeMarche/GetAllTypeMarches");
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 items = JsonConvert.DeserializeObject<List<TypeMarche>>(response);
             }
             catch (Exception ex)
@@ -104,10 +104,10 @@ namespace WelroNex.DataAccess
             {
                 string json = JsonConvert.SerializeObject(item);
 
-                var requestMsg = await clHost.PostAsync("api/TypeMarche/UpdateTypeMarche",
+                var responseMsg = await clHost.PostAsync("api/TypeMarche/UpdateTypeMarche",
                        new StringContent(json, Encoding.UTF8, "application/json"));
 
-                string response = await requestMsg.Content.ReadAsStringAsync();
+                string response = await responseMsg.Content.ReadAsStringAsync();
                 // The service reply is returned as is; only exceptions produce -1.
                 return Convert.ToInt32(response);
             }
