@@ -210,10 +210,10 @@ namespace WelroNex
         {
             for (int i = 0; i < DetailMarcheItems.Count; i++)
             {
-                var projet = DetailMarcheItems.ElementAt(i);
-                if (projet.IdDetailMarche == id)
+                var detail = DetailMarcheItems.ElementAt(i);
+                if (detail.IdDetailMarche == id)
                 {
-                    return projet.Designation;
+                    return detail.Designation;
                 }
             }
             return string.Empty;
@@ -223,14 +223,14 @@ namespace WelroNex
         /// Designation of the first DetailSoumission whose id matches, or an empty string when
         /// there is none.
         /// </summary>
-        public static string GetNomDetailSoumission(string id, List<DetailSoumission> DetailMarcheItems)
+        public static string GetNomDetailSoumission(string id, List<DetailSoumission> DetailSoumissionItems)
         {
-            for (int i = 0; i < DetailMarcheItems.Count; i++)
+            for (int i = 0; i < DetailSoumissionItems.Count; i++)
             {
-                var projet = DetailMarcheItems.ElementAt(i);
-                if (projet.IdDetailSoumission == id)
+                var detail = DetailSoumissionItems.ElementAt(i);
+                if (detail.IdDetailSoumission == id)
                 {
-                    return projet.Designation;
+                    return detail.Designation;
                 }
             }
             return string.Empty;
@@ -243,10 +243,10 @@ namespace WelroNex
         {
             for (int i = 0; i < employeItems.Count; i++)
             {
-                var projet = employeItems.ElementAt(i);
-                if (projet.IdEmploye == id)
+                var employe = employeItems.ElementAt(i);
+                if (employe.IdEmploye == id)
                 {
-                    return projet.Nom;
+                    return employe.Nom;
                 }
             }
             return string.Empty;
@@ -258,10 +258,10 @@ namespace WelroNex
         /// </summary>
         public static string GetNomTache(string id, List<Tache> Items)
         {
-            var Index = Items.FirstOrDefault(i => i.IdTache == id);
-            if (Index != null)
+            var tache = Items.FirstOrDefault(i => i.IdTache == id);
+            if (tache != null)
             {
-                return Index.NomTache;
+                return tache.NomTache;
             }
             return string.Empty;
         }
@@ -271,10 +271,10 @@ namespace WelroNex
         /// </summary>
         public static string GetDescriptionTache(string id, List<Tache> Items)
         {
-            var Index = Items.FirstOrDefault(i => i.IdTache == id);
-            if (Index != null)
+            var tache = Items.FirstOrDefault(i => i.IdTache == id);
+            if (tache != null)
             {
-                return Index.Description;
+                return tache.Description;
             }
             return string.Empty;
         }
@@ -285,10 +285,10 @@ namespace WelroNex
         {
             for (int i = 0; i < functionsItems.Count; i++)
             {
-                var projet = functionsItems.ElementAt(i);
-                if (projet.IdFunction == id)
+                var fonction = functionsItems.ElementAt(i);
+                if (fonction.IdFunction == id)
                 {
-                    return projet.Nomlistefunction;
+                    return fonction.Nomlistefunction;
                 }
             }
             return string.Empty;
@@ -301,10 +301,10 @@ namespace WelroNex
         {
             for (int i = 0; i < prioriteItems.Count; i++)
             {
-                var projet = prioriteItems.ElementAt(i);
-                if (projet.IdPriorite == id)
+                var priorite = prioriteItems.ElementAt(i);
+                if (priorite.IdPriorite == id)
                 {
-                    return projet.Description;
+                    return priorite.Description;
                 }
             }
             return string.Empty;
@@ -317,10 +317,10 @@ namespace WelroNex
         {
             for (int i = 0; i < statutItems.Count; i++)
             {
-                var projet = statutItems.ElementAt(i);
-                if (projet.IdStatut == id)
+                var statut = statutItems.ElementAt(i);
+                if (statut.IdStatut == id)
                 {
-                    return projet.Description;
+                    return statut.Description;
                 }
             }
             return string.Empty;
@@ -334,10 +334,10 @@ namespace WelroNex
         {
             for (int i = 0; i < PosteDepenseItems.Count; i++)
             {
-                var projet = PosteDepenseItems.ElementAt(i);
-                if (projet.IdCategorieDepense == id)
+                var categorie = PosteDepenseItems.ElementAt(i);
+                if (categorie.IdCategorieDepense == id)
                 {
-                    return projet.Description;
+                    return categorie.Description;
                 }
             }
             return string.Empty;
@@ -351,10 +351,10 @@ namespace WelroNex
         {
             for (int i = 0; i < CatProjItems.Count; i++)
             {
-                var projet = CatProjItems.ElementAt(i);
-                if (projet.IdCategorieProjet == id)
+                var categorie = CatProjItems.ElementAt(i);
+                if (categorie.IdCategorieProjet == id)
                 {
-                    return projet.Description;
+                    return categorie.Description;
                 }
             }
             return string.Empty;

@@ -63,7 +63,7 @@ namespace WelroNex
 			this.PrioriteListView = new Syncfusion.WinForms.ListView.SfListView();
 			this.TypeProjetListView = new Syncfusion.WinForms.ListView.SfListView();
 			this.StatutListView = new Syncfusion.WinForms.ListView.SfListView();
-			this.TypeProjetfListView = new Syncfusion.WinForms.ListView.SfListView();
+			this.CatProjetListView = new Syncfusion.WinForms.ListView.SfListView();
 			this.PostDepenseListView = new Syncfusion.WinForms.ListView.SfListView();
 			this.CatProjTextBox = new Syncfusion.Windows.Forms.Tools.TextBoxExt();
 			this.label2 = new System.Windows.Forms.Label();
@@ -119,7 +119,7 @@ namespace WelroNex
 			this.ParameterSplitPanel.Panel2.Controls.Add(this.PrioriteListView);
 			this.ParameterSplitPanel.Panel2.Controls.Add(this.TypeProjetListView);
 			this.ParameterSplitPanel.Panel2.Controls.Add(this.StatutListView);
-			this.ParameterSplitPanel.Panel2.Controls.Add(this.TypeProjetfListView);
+			this.ParameterSplitPanel.Panel2.Controls.Add(this.CatProjetListView);
 			this.ParameterSplitPanel.Panel2.Controls.Add(this.PostDepenseListView);
 			this.ParameterSplitPanel.Panel2.Controls.Add(this.CatProjTextBox);
 			this.ParameterSplitPanel.Panel2.Controls.Add(this.label2);
@@ -325,15 +325,15 @@ namespace WelroNex
 			this.StatutListView.Text = "sfListView1";
 			this.StatutListView.SelectionChanged += new System.EventHandler<Syncfusion.WinForms.ListView.Events.ItemSelectionChangedEventArgs>(this.StatutListView_SelectionChanged);
 			// 
-			// TypeProjetfListView
+			// CatProjetListView
 			// 
-			this.TypeProjetfListView.AccessibleName = "ScrollControl";
-			this.TypeProjetfListView.Location = new System.Drawing.Point(261, 337);
-			this.TypeProjetfListView.Name = "TypeProjetfListView";
-			this.TypeProjetfListView.Size = new System.Drawing.Size(221, 120);
-			this.TypeProjetfListView.TabIndex = 24;
-			this.TypeProjetfListView.Text = "sfListView1";
-			this.TypeProjetfListView.SelectionChanged += new System.EventHandler<Syncfusion.WinForms.ListView.Events.ItemSelectionChangedEventArgs>(this.TypeProjetfListView_SelectionChanged);
+			this.CatProjetListView.AccessibleName = "ScrollControl";
+			this.CatProjetListView.Location = new System.Drawing.Point(261, 337);
+			this.CatProjetListView.Name = "CatProjetListView";
+			this.CatProjetListView.Size = new System.Drawing.Size(221, 120);
+			this.CatProjetListView.TabIndex = 24;
+			this.CatProjetListView.Text = "sfListView1";
+			this.CatProjetListView.SelectionChanged += new System.EventHandler<Syncfusion.WinForms.ListView.Events.ItemSelectionChangedEventArgs>(this.CatProjetListView_SelectionChanged);
 			// 
 			// PostDepenseListView
 			// 
@@ -552,7 +552,7 @@ namespace WelroNex
 		private System.Windows.Forms.Label label2;
 		private Syncfusion.WinForms.ListView.SfListView PostDepenseListView;
 		private Syncfusion.Windows.Forms.Tools.TextBoxExt CatProjTextBox;
-		private Syncfusion.WinForms.ListView.SfListView TypeProjetfListView;
+		private Syncfusion.WinForms.ListView.SfListView CatProjetListView;
 		private Syncfusion.Windows.Forms.Tools.TextBoxExt CatDepTextBox;
 		private Syncfusion.Windows.Forms.ButtonAdv ActualiserPostDepBtn;
 		private System.Windows.Forms.Label label3;

@@ -188,9 +188,9 @@ namespace WelroNex
             loadingData.Wait();
             var tasksResult = loadingData.Result;
 
-            TypeProjetfListView.DataSource = tasksResult;
-            TypeProjetfListView.DisplayMember = "Description";
-            TypeProjetfListView.ValueMember = "IdCategorieProjet";
+            CatProjetListView.DataSource = tasksResult;
+            CatProjetListView.DisplayMember = "Description";
+            CatProjetListView.ValueMember = "IdCategorieProjet";
         }
 
         private void LoadPriorite()
@@ -347,8 +347,8 @@ namespace WelroNex
             {
 
                 // This resolves FkIdFunction to the function's Nomlistefunction.
-                var statutItem = _listFonction.FirstOrDefault(i => i.IdFunction == item.FkIdFunction);
-                if (statutItem != null) e.DisplayText = statutItem.Nomlistefunction;
+                var fonctionItem = _listFonction.FirstOrDefault(i => i.IdFunction == item.FkIdFunction);
+                if (fonctionItem != null) e.DisplayText = fonctionItem.Nomlistefunction;
             }
         }
 
@@ -368,9 +368,9 @@ namespace WelroNex
             if (_posteDepItem != null) CatDepTextBox.Text = _posteDepItem.Description;
         }
 
-        private void TypeProjetfListView_SelectionChanged(object sender, ItemSelectionChangedEventArgs e)
+        private void CatProjetListView_SelectionChanged(object sender, ItemSelectionChangedEventArgs e)
         {
-            _catProjetItem = TypeProjetfListView.SelectedItem as CategorieProjet;
+            _catProjetItem = CatProjetListView.SelectedItem as CategorieProjet;
             if (_catProjetItem != null) CatProjTextBox.Text = _catProjetItem.Description;
         }
 
