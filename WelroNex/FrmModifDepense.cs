@@ -130,49 +130,49 @@ namespace WelroNex
         /// </summary>
         private void EnrBtn_Click(object sender, EventArgs e)
         {
-            var pieces = new Depense();
-            pieces.IdDepense = _viewDep.IdDepense;
+            var depense = new Depense();
+            depense.IdDepense = _viewDep.IdDepense;
             // No null check is made here, so a category must be selected before saving.
-            pieces.FkIdCategorieDepense = CatDepCbo.SelectedValue.ToString();
+            depense.FkIdCategorieDepense = CatDepCbo.SelectedValue.ToString();
             // If no project or employee is selected, that key keeps the default of a new Depense.
             if (ProjetCbo.SelectedValue != null)
             {
-                pieces.FkIdMarche = ProjetCbo.SelectedValue.ToString();
+                depense.FkIdMarche = ProjetCbo.SelectedValue.ToString();
             }
-            pieces.DateDepenseEffectuer = DateDepenseEffectuer.Value;
-            pieces.FkIdDetailMarche = _viewDep.FkIdDetailMarche;
+            depense.DateDepenseEffectuer = DateDepenseEffectuer.Value;
+            depense.FkIdDetailMarche = _viewDep.FkIdDetailMarche;
 
             // Parsed with the current culture. An empty or non-numeric amount throws
             // FormatException before anything is sent.
-            pieces.Montant = Convert.ToDouble(MontantDepTextBox.Text);
-            pieces.Remarques = RemarqueText.Text;
+            depense.Montant = Convert.ToDouble(MontantDepTextBox.Text);
+            depense.Remarques = RemarqueText.Text;
             if (EmployeCbo.SelectedValue != null)
             {
-                pieces.FkIdEmployes = EmployeCbo.SelectedValue.ToString();
+                depense.FkIdEmployes = EmployeCbo.SelectedValue.ToString();
             }
-            pieces.LierMarche = LierMarcheTxt.Text;
-            pieces.DemandeDepense = DemandeDepCheckBox.Checked;
-            pieces.DateDemandeDepense = DateDemandeDepense.Value;
-            pieces.DateDepenseAccepter = DateDepenseAccepter.Value;
-            pieces.DescriptionDepense = DescriptionDepenseTxt.Text;
-            pieces.DemandeurDepense = _viewDep.DemandeurDepense;
-            pieces.Effectuer = EffectuerCheckBox.Checked;
-            pieces.Accepter = AccepterCheckBox.Checked;
+            depense.LierMarche = LierMarcheTxt.Text;
+            depense.DemandeDepense = DemandeDepCheckBox.Checked;
+            depense.DateDemandeDepense = DateDemandeDepense.Value;
+            depense.DateDepenseAccepter = DateDepenseAccepter.Value;
+            depense.DescriptionDepense = DescriptionDepenseTxt.Text;
+            depense.DemandeurDepense = _viewDep.DemandeurDepense;
+            depense.Effectuer = EffectuerCheckBox.Checked;
+            depense.Accepter = AccepterCheckBox.Checked;
 
-            pieces.Montant = Convert.ToDouble(MontantDepTextBox.Text);
-            pieces.Remarques = RemarqueText.Text;
+            depense.Montant = Convert.ToDouble(MontantDepTextBox.Text);
+            depense.Remarques = RemarqueText.Text;
             // The signed-in employee is recorded as producer. The synchronisation and CRUD markers
             // are reset to 0 with the current formatted date, so the record is treated as changed
             // locally.
-            pieces.Producteur = _itemProfil.FkIdEmploye;
-            pieces.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
-            pieces.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
-            pieces.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
-            pieces.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
-            pieces.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
+            depense.Producteur = _itemProfil.FkIdEmploye;
+            depense.DateCreation = ManagerHelper.FormaterDate(DateTime.Now);
+            depense.IntdicateurSynchronisation = (int)ManagerHelper.SynchronisationParameter.Asynchorniser;
+            depense.DateSynchronisation = ManagerHelper.FormaterDate(DateTime.Now);
+            depense.IndicateurCrudOperation = (int)ManagerHelper.CrudParameter.Add;
+            depense.DateCrudOperation = ManagerHelper.FormaterDate(DateTime.Now);
 
             // Wait blocks the UI thread until the repository returns.
-            var task = Task.Run(() => { return _depenseRepositoriecontext.UpdateDepense(pieces); });
+            var task = Task.Run(() => { return _depenseRepositoriecontext.UpdateDepense(depense); });
             task.Wait();
             // Only a positive result counts as success. In that case the form is cleared and
             // closed; otherwise it stays open with the entered values.

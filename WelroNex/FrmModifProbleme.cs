@@ -61,24 +61,24 @@ namespace WelroNex
         }
 
 
-        private void LoadDetailData(Marche item, List<DetailMarche> tacheItems)
+        private void LoadDetailData(Marche item, List<DetailMarche> detailMarcheItems)
         {
             // Keeps only the work items of the given project. If none match, the combo box is
             // bound to an empty list.
-            detailMarcheFilters = tacheItems.Where(i => i.FkIdMarche == item.IdMarche).ToList();
+            detailMarcheFilters = detailMarcheItems.Where(i => i.FkIdMarche == item.IdMarche).ToList();
             this.DetailMarcheCbo.DataSource = detailMarcheFilters;
             this.DetailMarcheCbo.DisplayMember = "Designation";
             this.DetailMarcheCbo.ValueMember = "IdDetailMarche";
             this.DetailMarcheCbo.SelectedIndex = -1;
         }
 
-        private void LoadFormData(WelroNex.ModelDonnees.Probleme currentProbleme, List<PieceJointeProbleme> PiecesJointesItems, List<Marche> projetOuvert, List<DetailMarche> tacheItems)
+        private void LoadFormData(WelroNex.ModelDonnees.Probleme currentProbleme, List<PieceJointeProbleme> PiecesJointesItems, List<Marche> projetOuvert, List<DetailMarche> detailMarcheItems)
         {
             // LoadDetailData must run before DetailMarcheCbo's index is looked up, because it
-            // fills detailMarcheFilters, which line 75 searches. The detail list is filtered by
+            // fills detailMarcheFilters, which that lookup searches. The detail list is filtered by
             // _currentProjet, not by the project picked in ProjetCbo.
             this.ProjetCbo.SelectedIndex = Utilitaire.GetProjetIndex(currentProbleme.FkIdMarche, projetOuvert);
-            this.LoadDetailData(_currentProjet, tacheItems);
+            this.LoadDetailData(_currentProjet, detailMarcheItems);
             this.ProjetCbo.Enabled = false;
             this.DetailMarcheCbo.SelectedIndex = Utilitaire.GetDetailMarcheIndex(currentProbleme.FkIdDetailMarche, detailMarcheFilters);
             this.DetailMarcheCbo.Enabled = false;
@@ -202,7 +202,7 @@ namespace WelroNex
 
         }
 
-        void LoadProjetTacheData(int IdProjet, List<DetailMarche> tachesItems)
+        void LoadProjetTacheData(int IdProjet, List<DetailMarche> detailMarcheItems)
         {
 
         }

@@ -85,17 +85,17 @@ namespace WelroNex
         /// <summary>
         /// Check employees
         /// </summary>
-        /// <param name="str">list employee</param>
-        private void CheckEmplListView(string str)
+        /// <param name="listeMailRappel">list employee</param>
+        private void CheckEmplListView(string listeMailRappel)
         {
-            // Earlier checks and selection are cleared so that only the stored addresses end up
+            // Earlier checks and selection are cleared so that only the stored employees end up
             // checked.
             EmpListView.CheckedItems.Clear();
             EmpListView.SelectedItems.Clear();
             EmpListView.SelectedIndex = -1;
-            List<string> mail = ManagerHelper.SplitString(str);
+            List<string> idsEmployes = ManagerHelper.SplitString(listeMailRappel);
 
-            foreach (var item in mail)
+            foreach (var item in idsEmployes)
             {
                 // Empty entries from the split are skipped.
                 if (!string.IsNullOrEmpty(item))
@@ -130,7 +130,7 @@ namespace WelroNex
             soumission.UniteRappel = UniteRappelCbo.Text;
             soumission.SoumissionRemporte = SoumissionRemporteCBox.Checked;
             soumission.ListesDocumentsSoumission = ListeDocumentTxt.Text;
-            // Stored as the checked employees' e-mails, the same string CheckEmplListView splits
+            // Stored as the checked employees' ids, the same string CheckEmplListView splits
             // to restore the checks when the form opens.
             soumission.ListeMailRappel = Utilitaire.GetEmployeEmail(EmpListView.CheckedItems);
             soumission.Remarques = RemarqueTextBox.Text;
@@ -161,13 +161,13 @@ namespace WelroNex
                     deleteRappelresult.Wait();
                 }
                 // Generation des dates de rappel
-                List<DateTime> list = new ManagerHelper().GenererRappels(soumission.DateCreation, soumission.DateDepotSoumission, soumission.FrequenceRappel, soumission.UniteRappel);
+                List<DateTime> datesRappel = new ManagerHelper().GenererRappels(soumission.DateCreation, soumission.DateDepotSoumission, soumission.FrequenceRappel, soumission.UniteRappel);
                 // The deposit date is appended after generation, so the stored schedule always
                 // ends on the deposit date whatever the generator returns.
-                list.Add(soumission.DateDepotSoumission);
+                datesRappel.Add(soumission.DateDepotSoumission);
 
                 // Sauvegarder toutes les dates generer dans la base de données
-                foreach (DateTime item in list)
+                foreach (DateTime item in datesRappel)
                 {
                     //Cree des objets rappel
                     Rappel itemra = new Rappel();

@@ -191,12 +191,12 @@ namespace WelroNex
            // Only the calendar day counts, not the time. Compare returns a positive value when the
            // solution day is before the problem day (problem 20th, solution 19th gives error) and
            // 0 on the same day (warning).
-           int nbrDays = DateTime.Compare(DateProbleme.Value.Date,  DateSolution.Value.Date);
-            if(nbrDays == 0)
+           int result = DateTime.Compare(DateProbleme.Value.Date,  DateSolution.Value.Date);
+            if(result == 0)
             {
                 DateSolution.BackColor = CodeCouleur.CodeWarning();
             }
-            if(nbrDays > 0)
+            if(result > 0)
             {
                 DateSolution.BackColor = CodeCouleur.CodeErreur();
             }

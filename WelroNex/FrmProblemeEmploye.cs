@@ -179,12 +179,12 @@ namespace WelroNex
             // solution falls after the problem, zero on the same day, and positive when the
             // solution comes first. For example, a problem on the 10th and a solution on the 9th
             // gives a positive result and the error colour.
-            int dateSolution = DateTime.Compare(DateProbleme.Value.Date, DateSolution.Value.Date);
-            if (dateSolution == 0)
+            int result = DateTime.Compare(DateProbleme.Value.Date, DateSolution.Value.Date);
+            if (result == 0)
             {
 				DateSolution.BackColor = CodeCouleur.CodeWarning();
             }
-            if (dateSolution > 0)
+            if (result > 0)
             {
 				DateSolution.BackColor = CodeCouleur.CodeErreur();
             }

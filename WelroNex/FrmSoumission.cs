@@ -163,11 +163,11 @@ namespace WelroNex
             {
 
                 // add rappel
-                ManagerHelper maneverhelp = new ManagerHelper();
+                ManagerHelper managerHelper = new ManagerHelper();
 
                 // The reminder dates come only from the creation date, the deposit date, the
                 // frequency and the unit just stored on the submission.
-                var soummissionrapel = maneverhelp.GenererRappels(soummissionItem.DateCreation,
+                var soummissionrapel = managerHelper.GenererRappels(soummissionItem.DateCreation,
                     soummissionItem.DateDepotSoumission, soummissionItem.FrequenceRappel, soummissionItem.UniteRappel);
 
                 foreach (DateTime daterappelx in soummissionrapel)
